@@ -147,18 +147,8 @@ namespace ExtremeCatalog
 
             #region Settings Section
 
-            DeepScan = newCatalogSettings.deepScan; // deafult setting
-
-            // view settings
-            listViewXCP.Columns.Clear();
-
-            //creating the listview columns based upon the settings
-            foreach (string s in newCatalogSettings.viewList)
-            {
-                listViewXCP.Columns.Add(s, returnColHeader(s), 150);
-            }
-
-            listViewXCP.TileSize = new Size(180, 100);
+            // the appearance settings, applied again when Preferences closes
+            applySettings();
 
             //adding the imagelist for the columns section
             smallimageList.Images.Add(Properties.Resources.ascend);
@@ -185,6 +175,43 @@ namespace ExtremeCatalog
             smallimageList.Images.Add(Properties.Resources.logoLarge);
             largeimageList.Images.Add(Properties.Resources.logoLarge);
             ExtArray.Add("logo");
+
+            #endregion Settings Section
+
+            //these give images and icons to be used as thumbnail for textfile, folders, harddrives, cdd drives, floppydrives
+            Image FolderThumb = Properties.Resources.None;
+            // The default thumbnail is stored as Base64 PNG text so it can sit directly in an XML
+            // attribute, such as THUMBNAIL on a volume.
+            MemoryStream ms = new MemoryStream();
+            FolderThumb.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+            byte[] imageBytes = ms.ToArray();
+            FolderThumbString = Convert.ToBase64String(imageBytes);
+
+            // Icon index 2 of Shell32.dll is taken as the fallback executable icon that
+            // returnExeIconString returns when extraction fails.
+            IntPtr exeIconPtr = ExtractIcon(IntPtr.Zero, "Shell32.dll", 2);
+            Icon exeIcon = Icon.FromHandle(exeIconPtr);
+            ms = new MemoryStream();
+            exeIcon.Save(ms);
+            imageBytes = ms.ToArray();
+            exeIconString = Convert.ToBase64String(imageBytes);
+        }
+
+        // applies the appearance settings of newCatalogSettings: at start and after Preferences
+        private void applySettings()
+        {
+            DeepScan = newCatalogSettings.deepScan; // deafult setting
+
+            // view settings
+            listViewXCP.Columns.Clear();
+
+            //creating the listview columns based upon the settings
+            foreach (string s in newCatalogSettings.viewList)
+            {
+                listViewXCP.Columns.Add(s, returnColHeader(s), 150);
+            }
+
+            listViewXCP.TileSize = new Size(180, 100);
 
             //baloon tips settings
             if (!newCatalogSettings.DisplayBallonTips)
@@ -215,26 +242,6 @@ namespace ExtremeCatalog
             {
                 statusStripXCP.Visible = false;
             }
-
-            #endregion Settings Section
-
-            //these give images and icons to be used as thumbnail for textfile, folders, harddrives, cdd drives, floppydrives
-            Image FolderThumb = Properties.Resources.None;
-            // The default thumbnail is stored as Base64 PNG text so it can sit directly in an XML
-            // attribute, such as THUMBNAIL on a volume.
-            MemoryStream ms = new MemoryStream();
-            FolderThumb.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
-            byte[] imageBytes = ms.ToArray();
-            FolderThumbString = Convert.ToBase64String(imageBytes);
-
-            // Icon index 2 of Shell32.dll is taken as the fallback executable icon that
-            // returnExeIconString returns when extraction fails.
-            IntPtr exeIconPtr = ExtractIcon(IntPtr.Zero, "Shell32.dll", 2);
-            Icon exeIcon = Icon.FromHandle(exeIconPtr);
-            ms = new MemoryStream();
-            exeIcon.Save(ms);
-            imageBytes = ms.ToArray();
-            exeIconString = Convert.ToBase64String(imageBytes);
         }
 
         #endregion FeildsDefinations and Constructors
@@ -564,6 +571,20 @@ namespace ExtremeCatalog
             return ExtArray.IndexOf(Ext);
         }
 
+        // the icon of a catalog item: folders, files by their extension, volumes by their drive TYPE
+        private int returnIconByType(XmlNode node)
+        {
+            if (node.Name == "FOLDER")
+                return ReturnIconByExtension("File Folder");
+            if (node.Name == "FILE")
+                return ReturnIconByExtension(node.Attributes["EXTENSION"].Value);
+            if (node.Attributes["TYPE"].Value == DriveType.CDRom.ToString())
+                return ReturnIconByExtension("cd");
+            if (node.Attributes["TYPE"].Value == DriveType.Removable.ToString())
+                return ReturnIconByExtension("floppy");
+            return ReturnIconByExtension("Fixed");
+        }
+
         public string returnExeIconString(string fileName)
         {
             IntPtr iconPtr;
@@ -678,8 +699,8 @@ namespace ExtremeCatalog
         }
 
         /// <summary>
-        /// Appends the file's full text to p for names matching the text-file patterns. The
-        /// matching rules are the same as in getFileThumbnail.
+        /// Appends the file's first five lines to p for names matching a "*" text-file pattern, and
+        /// its full text for an exact name. The matching rules are the same as in getFileThumbnail.
         /// </summary>
         private string getFileComments(string p, string filePath)
         {
@@ -709,12 +730,12 @@ namespace ExtremeCatalog
                                 {
                                     break;
                                 }
-                                strB.Append(txtFile.ReadLine());
+                                strB.AppendLine(txtFile.ReadLine());
                                 counter++;
                             }
-                            // The first five lines read above are not used. The entire file is
-                            // appended, and a read failure returns p unchanged.
-                            return p + "\n" + File.ReadAllText(filePath);
+                            // The first five lines read above are appended, and a read failure
+                            // returns p unchanged.
+                            return p + "\n" + strB.ToString();
                         }
                         catch (Exception)
                         {
@@ -996,6 +1017,16 @@ namespace ExtremeCatalog
             }
         }
 
+        // the split button's drop-down items make their kind of add its mode and run it
+        private void addVolumeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ToolStripMenuItem addItem = (ToolStripMenuItem)sender;
+            ADDtoolStripSplitButtonXCP.Text = addItem.Text;
+            ADDtoolStripSplitButtonXCP.Image = addItem.Image;
+            ADDtoolStripSplitButtonXCP.ToolTipText = addItem.ToolTipText;
+            ADDtoolStripSplitButtonXCP_ButtonClick(sender, e);
+        }
+
         /// <summary>
         /// Runs on mergeThread, not the UI thread, yet it touches controls and shows dialogs
         /// directly.
@@ -1100,6 +1131,133 @@ namespace ExtremeCatalog
                 // Marks the catalog as changed so the unsaved state is known.
                 SAVED = false;
             }
+        }
+
+        /// <summary>
+        /// The NAME of a new top-level item: the label, or "Local Disk" where it is blank (as AddDrive
+        /// names it), numbered until no top-level item has it, since the handlers find items by NAME.
+        /// </summary>
+        private string checkAvailablilty(string label)
+        {
+            string name = label;
+            if (name == null || name.Trim() == "")
+                name = "Local Disk";
+            string availableName = name;
+            int count = 1;
+            while (findRecurrentNode(RootXMLNodes, availableName) != null)
+            {
+                count++;
+                availableName = name + " (" + count + ")";
+            }
+            return availableName;
+        }
+
+        // the unregistered limit of five items that addVolume checks, for Add Folder and Add File
+        private bool itemLimitReached()
+        {
+            if (!Registered && RootXMLNodes.ChildNodes.Count >= 5)
+            {
+                MessageBox.Show("Please Register to add more than 5 Items in the catalog " +
+                    "\nPlease go to :  Options -> Preferences -> Registration  section to register this product." +
+                    "\nYour registration information will be kept confidential for security purpose.", "Xcp Registration Message", MessageBoxButtons.OK,
+             MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                return true;
+            }
+            return false;
+        }
+
+        // Runs on the UI thread: the folder picked becomes a top-level item of TYPE "File Folder"
+        private void addFolder()
+        {
+            if (itemLimitReached())
+                return;
+            if (folderBrowserDialogXCP.ShowDialog() != DialogResult.OK)
+                return;
+
+            DirectoryInfo dInfo = new DirectoryInfo(folderBrowserDialogXCP.SelectedPath);
+            XmlElement folder = fileDoc.CreateElement("FOLDER");
+            folder.SetAttribute("NAME", checkAvailablilty(dInfo.Name));
+            folder.SetAttribute("TYPE", "File Folder");
+            folder.SetAttribute("EXTENSION", dInfo.Extension);
+            folder.SetAttribute("DATEMODIFIED", dInfo.LastWriteTime.ToString());
+            folder.SetAttribute("DATECREATED", dInfo.CreationTime.ToString());
+            folder.SetAttribute("ATTRIBUTES", dInfo.Attributes.ToString());
+            folder.SetAttribute("AUTHOR", " ");
+            folder.SetAttribute("TITLE", " ");
+            folder.SetAttribute("COMMENTS", " ");
+            folder.SetAttribute("THUMBNAIL", FolderThumbString);
+            folder.SetAttribute("ARTISTS", " ");
+            folder.SetAttribute("ALBUMTITLE", " ");
+            folder.SetAttribute("TRACKNUMBER", " ");
+            folder.SetAttribute("PAGES", " ");
+            folder.SetAttribute("COPYRIGHT", " ");
+            folder.SetAttribute("GENRE", " ");
+            folder.SetAttribute("DURATION", " ");
+            folder.SetAttribute("BITRATE", " ");
+            folder.SetAttribute("DIMENSIONS", " ");
+            folder.SetAttribute("AUDIOSAMPLESIZE", " ");
+            folder.SetAttribute("AUDIOSAMPLERATE", " ");
+            folder.SetAttribute("CHANNELS", " ");
+            folder.SetAttribute("COMPANY", " ");
+            folder.SetAttribute("DESCRIPTION", " ");
+            folder.SetAttribute("FILEVERSION", " ");
+            folder.SetAttribute("PRODUCTNAME", " ");
+            folder.SetAttribute("PRODUCTVERSION", " ");
+            folder.SetAttribute("SERIAL", " ");
+            // the update handler joins LocalDirectory with the item's catalog path
+            folder.SetAttribute("LocalDirectory", dInfo.Parent.FullName.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar);
+            folder.SetAttribute("SIZE", formatSize(recurrentMergeDirectory(dInfo.FullName, folder)));
+
+            RootXMLNodes.AppendChild(folder);
+            SAVED = false;
+            RefreshCatalog();
+        }
+
+        // Runs on the UI thread: the file picked becomes a top-level item with a fast-scan FILE's attributes
+        private void addFile()
+        {
+            if (itemLimitReached())
+                return;
+            if (openFileDialogXCP.ShowDialog() != DialogResult.OK)
+                return;
+
+            FileInfo child = new FileInfo(openFileDialogXCP.FileName);
+            FileVersionInfo myfileversion = FileVersionInfo.GetVersionInfo(child.FullName);
+            XmlElement myf = fileDoc.CreateElement("FILE");
+            myf.SetAttribute("NAME", checkAvailablilty(child.Name));
+            myf.SetAttribute("TYPE", " ");
+            myf.SetAttribute("EXTENSION", child.Extension);
+            myf.SetAttribute("DATEMODIFIED", child.LastWriteTime.ToString());
+            myf.SetAttribute("DATECREATED", child.CreationTime.ToString());
+            myf.SetAttribute("ATTRIBUTES", child.Attributes.ToString());
+            myf.SetAttribute("AUTHOR", " ");
+            myf.SetAttribute("TITLE", " ");
+            myf.SetAttribute("COMMENTS", getFileComments(myfileversion.Comments, child.FullName));
+            myf.SetAttribute("THUMBNAIL", getFileThumbnail(child.FullName));
+            myf.SetAttribute("ARTISTS", " ");
+            myf.SetAttribute("ALBUMTITLE", " ");
+            myf.SetAttribute("TRACKNUMBER", " ");
+            myf.SetAttribute("PAGES", " ");
+            myf.SetAttribute("COPYRIGHT", myfileversion.LegalCopyright);
+            myf.SetAttribute("GENRE", " ");
+            myf.SetAttribute("DURATION", " ");
+            myf.SetAttribute("BITRATE", " ");
+            myf.SetAttribute("DIMENSIONS", " ");
+            myf.SetAttribute("AUDIOSAMPLESIZE", " ");
+            myf.SetAttribute("AUDIOSAMPLERATE", " ");
+            myf.SetAttribute("CHANNELS", " ");
+            myf.SetAttribute("COMPANY", myfileversion.CompanyName);
+            myf.SetAttribute("DESCRIPTION", myfileversion.FileDescription);
+            myf.SetAttribute("FILEVERSION", myfileversion.FileVersion);
+            myf.SetAttribute("PRODUCTNAME", myfileversion.ProductName);
+            myf.SetAttribute("PRODUCTVERSION", myfileversion.ProductVersion);
+            myf.SetAttribute("ICON", getFileIcon(child.FullName));
+            myf.SetAttribute("SIZE", formatSize(child.Length));
+            myf.SetAttribute("LocalDirectory", child.DirectoryName.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar);
+
+            RootXMLNodes.AppendChild(myf);
+            SAVED = false;
+            RefreshCatalog();
         }
         #endregion MergingMethods
 }

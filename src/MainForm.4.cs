@@ -43,7 +43,7 @@ namespace ExtremeCatalog
                     // The tree node is removed only after the XML entry is gone, so the view and
                     // the data agree. A root node has no separator, so it can never be deleted
                     // here.
-                    treeViewXCP.Nodes.Remove(CurrentTreeNode);
+                    CurrentTreeNode.Remove();
                 }
 
             }
@@ -64,7 +64,7 @@ namespace ExtremeCatalog
                 deleteRecurrentNode(RootXMLNodes, childNodePath.Substring(childNodePath.IndexOf("\\") + 1));
                 SAVED = false;
 
-                treeViewXCP.Nodes.Remove(CurrentTreeNode);
+                CurrentTreeNode.Remove();
             }
 
         }
@@ -183,6 +183,146 @@ namespace ExtremeCatalog
 
         }
 
+        /// <summary>
+        /// Finds the element that a NAME path (catalog name already stripped) names below root, or
+        /// null. For example, "Disk1\Docs" is the Docs element of the volume Disk1.
+        /// </summary>
+        private XmlNode findRecurrentNode(XmlNode root, string path)
+        {
+            string name = path;
+            if (path.Contains("\\"))
+                name = path.Substring(0, path.IndexOf("\\"));
+            foreach (XmlNode childNode in root.ChildNodes)
+            {
+                if (childNode.Attributes["NAME"].Value == name)
+                {
+                    if (name == path)
+                        return childNode;
+                    return findRecurrentNode(childNode, path.Substring(path.IndexOf("\\") + 1));
+                }
+            }
+            return null;
+        }
+
+        // Removes the element the NAME path names, keeping it in DeletedNode
+        private void deleteRecurrentNode(XmlNode root, string path)
+        {
+            XmlNode node = findRecurrentNode(root, path);
+            if (node != null)
+                DeletedNode = node.ParentNode.RemoveChild(node);
+        }
+
+        // Renames the element the NAME path names; false where there is none
+        private bool editRecurrentNode(XmlNode root, string path, string name)
+        {
+            XmlNode node = findRecurrentNode(root, path);
+            if (node == null)
+                return false;
+            node.Attributes["NAME"].Value = name;
+            return true;
+        }
+
+        // The NAME path of the list's selected item, below the catalog name
+        private string listViewItemPath()
+        {
+            String itemPath = CurrentPath + "\\" + listViewXCP.SelectedItems[0].Name;
+            return itemPath.Substring(itemPath.IndexOf("\\") + 1);
+        }
+
+        // F2, Delete and F5 in the list: rename, remove, and sort by the first column
+        private void listViewXCP_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2)
+                renameToolStripMenuItem_Click(sender, e);
+            else if (e.KeyCode == Keys.Delete)
+                removeToolStripMenuItem_Click(sender, e);
+            else if (e.KeyCode == Keys.F5)
+                listViewXCP_ColumnClick(sender, new ColumnClickEventArgs(0));
+        }
+
+        // Context Menu Item for listview update: the tree's update for the selected item
+        private void updateToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (listViewXCP.SelectedItems.Count > 0)
+            {
+                String treePath = CurrentPath;
+                CurrentPath = CurrentPath + "\\" + listViewXCP.SelectedItems[0].Name;
+                treeViewUpdatetoolStripMenuItem_Click(sender, e);
+                CurrentPath = treePath;
+            }
+        }
+
+        // Context Menu Item for listview remove
+        private void removeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (listViewXCP.SelectedItems.Count > 0)
+            {
+                deleteRecurrentNode(RootXMLNodes, listViewItemPath());
+                SAVED = false;
+                RefreshCatalog();
+            }
+        }
+
+        // Context Menu Item for listview rename
+        private void renameToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (listViewXCP.SelectedItems.Count > 0)
+            {
+                listViewXCP.SelectedItems[0].BeginEdit();
+            }
+        }
+
+        // Context Menu Item for listview properties: the volume of the selected item and the item
+        private void propertiesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (listViewXCP.SelectedItems.Count > 0)
+            {
+                String itemPath = listViewItemPath();
+                String drivePath = itemPath;
+                if (drivePath.Contains("\\"))
+                    drivePath = drivePath.Substring(0, drivePath.IndexOf("\\"));
+                PropertiesDialog propertDialog = new PropertiesDialog(findRecurrentNode(RootXMLNodes, drivePath), findRecurrentNode(RootXMLNodes, itemPath));
+                propertDialog.ShowDialog();
+                if (propertDialog.IsEdited)
+                {
+                    // As for the tree, the volume's old name in CurrentPath follows the new one.
+                    CurrentPath = CurrentPath.Replace(drivePath, propertDialog.driveNode.Attributes["NAME"].Value);
+                    SAVED = false;
+                    RefreshCatalog();
+                }
+                propertDialog.Dispose();
+            }
+        }
+
+        // Apply the edited list item label, with the name rules of treeViewXCP_AfterLabelEdit
+        private void listViewXCP_AfterLabelEdit(object sender, LabelEditEventArgs e)
+        {
+            if (e.Label != null)
+            {
+                if (e.Label.Trim() == "")
+                {
+                    e.CancelEdit = true;
+                    return;
+                }
+                // As there, the label is taken as ASCII, where a character outside it reads as '?'.
+                if (Encoding.ASCII.GetString(Encoding.ASCII.GetBytes(e.Label)).IndexOfAny(new char[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' }) >= 0)
+                {
+                    e.CancelEdit = true;
+                    MessageBox.Show("A file name cannot contain any of the following characters:\n" +
+                                    "                 \\ / : * ? \" < > |", "Xcp Warning Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                String itemPath = CurrentPath + "\\" + listViewXCP.Items[e.Item].Name;
+                if (!editRecurrentNode(RootXMLNodes, itemPath.Substring(itemPath.IndexOf("\\") + 1), e.Label))
+                {
+                    e.CancelEdit = true;
+                    return;
+                }
+                SAVED = false;
+                RefreshCatalog();
+            }
+        }
+
         #endregion Keydown Implementation of the left pane
 
         #region Other common functions (Main activities, Communication part etc)
@@ -261,7 +401,7 @@ namespace ExtremeCatalog
                                         {
                                             // For a subfolder no serial check is made. The folder
                                             // only has to exist on the disc in the drive.
-                                            path = d.Name + currentPath;
+                                            path = Path.Combine(d.Name, currentPath);
                                             if (System.IO.Directory.Exists(path))
                                             {
                                                 count++;
@@ -344,7 +484,7 @@ namespace ExtremeCatalog
                                                 // an existing folder on that drive.
                                                 if (RootXMLNodes.ChildNodes[i].Attributes["SERIAL"].Value == getDriveSerial(d.Name))
                                                 {
-                                                    path = d.Name + currentPath;
+                                                    path = Path.Combine(d.Name, currentPath);
                                                     if (System.IO.Directory.Exists(path))
                                                     {
                                                         count++;
@@ -435,7 +575,7 @@ namespace ExtremeCatalog
                                                 // an existing folder on that drive.
                                                 if (RootXMLNodes.ChildNodes[i].Attributes["SERIAL"].Value == getDriveSerial(d.Name))
                                                 {
-                                                    path = d.Name + currentPath;
+                                                    path = Path.Combine(d.Name, currentPath);
                                                     if (System.IO.Directory.Exists(path))
                                                     {
                                                         count++;
@@ -516,12 +656,310 @@ namespace ExtremeCatalog
             }
         }
 
+        /// <summary>
+        /// Scans diskPath again into the element at catalogPath on mergeThread, which
+        /// Progresstimer_Tick follows and ends. Throws where diskPath is not there; the callers
+        /// report it.
+        /// </summary>
+        private void startUpdate(string diskPath, string catalogPath)
+        {
+            if (!Directory.Exists(diskPath))
+                throw new DirectoryNotFoundException(diskPath);
+            if (mergeThread != null && mergeThread.IsAlive)
+            {
+                MessageBox.Show("Already one task to merge in the Catalog is running. No more writing operation is possible simultaneously. \n\nTry after completing the " +
+                    "running task.", "Xcp Warning Message", MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                return;
+            }
+            updateDirectoryName = diskPath;
+            updateCatalogPath = catalogPath;
+            String itemPath = catalogPath.Substring(catalogPath.IndexOf("\\") + 1);
+            String volumeName = itemPath;
+            if (volumeName.Contains("\\"))
+                volumeName = volumeName.Substring(0, volumeName.IndexOf("\\"));
+            // A whole volume has a known total (its used space, as addVolume counts it); a folder has none.
+            if (findRecurrentNode(RootXMLNodes, itemPath).Name == "Volume")
+            {
+                updateType = "Volume";
+                DriveInfo di = new DriveInfo(diskPath);
+                progressTotalSize = di.TotalSize - di.AvailableFreeSpace;
+            }
+            else
+            {
+                updateType = "Folder";
+            }
+
+            // The volume's tree node shows the busy icon until Progresstimer_Tick gives its own back.
+            if (ExtArray.IndexOf("busy") < 0)
+            {
+                smallimageList.Images.Add(Properties.Resources.busy);
+                largeimageList.Images.Add(Properties.Resources.busy);
+                ExtArray.Add("busy");
+            }
+            for (int i = 0; i < RootTreeNode.Nodes.Count; i++)
+            {
+                if (RootTreeNode.Nodes[i].Text == volumeName)
+                {
+                    updatingNodeKey = i;
+                    updatingNodeImageIndex = RootTreeNode.Nodes[i].ImageIndex;
+                    RootTreeNode.Nodes[i].ImageIndex = ExtArray.IndexOf("busy");
+                    RootTreeNode.Nodes[i].SelectedImageIndex = ExtArray.IndexOf("busy");
+                    RootTreeNode.Nodes[i].ToolTipText = "Updating ...";
+                    break;
+                }
+            }
+
+            mergeThread = new System.Threading.Thread(mergeUpdate);
+            mergeThread.Start();
+            toolStripProgressBarXCP.Value = 0;
+            Progresstimer.Enabled = true;
+            statusPictoolStripStatusLabel.Image = Properties.Resources.busy;
+        }
+
+        // Runs on mergeThread: the new scan of updateDirectoryName replaces the children and SIZE
+        // of the element at updateCatalogPath.
+        private void mergeUpdate()
+        {
+            successStart = true;
+            progressString = "Starting Updating Items ....";
+            stWatch.Reset();
+            stWatch.Start();
+            showTrayIcon = true;
+            XmlNode node = findRecurrentNode(RootXMLNodes, updateCatalogPath.Substring(updateCatalogPath.IndexOf("\\") + 1));
+            XmlElement scan = fileDoc.CreateElement(node.Name);
+            long size = recurrentMergeDirectory(updateDirectoryName, scan);
+            while (node.HasChildNodes)
+                node.RemoveChild(node.FirstChild);
+            while (scan.HasChildNodes)
+                node.AppendChild(scan.FirstChild);
+            ((XmlElement)node).SetAttribute("SIZE", formatSize(size));
+            SAVED = false;
+        }
+
         // Selecting a node in left treeview
         private void treeViewXCP_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             // A right click does not select a node by itself. Selecting here makes the context
             // menu act on the clicked node.
             treeViewXCP.SelectedNode = e.Node;
+        }
+
+        // Rebuilds the tree from RootXMLNodes: the catalog, its top-level items and their folders
+        public void RefreshCatalog()
+        {
+            treeViewXCP.BeginUpdate();
+            treeViewXCP.Nodes.Clear();
+            RootTreeNode = new TreeNode(RootXMLNodes.Attributes["NAME"].Value, ReturnIconByExtension("logo"), ReturnIconByExtension("logo"));
+            treeViewXCP.Nodes.Add(RootTreeNode);
+            foreach (XmlNode itemNode in RootXMLNodes.ChildNodes)
+            {
+                int icon = returnIconByType(itemNode);
+                TreeNode itemTreeNode = new TreeNode(itemNode.Attributes["NAME"].Value, icon, icon);
+                RootTreeNode.Nodes.Add(itemTreeNode);
+                addFolderTreeNodes(itemNode, itemTreeNode);
+            }
+            RootTreeNode.Expand();
+            treeViewXCP.EndUpdate();
+
+            // The node at CurrentPath is selected again, or its nearest ancestor still there.
+            TreeNode selectNode = RootTreeNode;
+            if (CurrentPath != null && CurrentPath.Contains("\\"))
+            {
+                foreach (string name in CurrentPath.Substring(CurrentPath.IndexOf("\\") + 1).Split('\\'))
+                {
+                    TreeNode childNode = null;
+                    foreach (TreeNode node in selectNode.Nodes)
+                    {
+                        if (node.Text == name)
+                        {
+                            childNode = node;
+                            break;
+                        }
+                    }
+                    if (childNode == null)
+                        break;
+                    selectNode = childNode;
+                }
+            }
+            treeViewXCP.SelectedNode = selectNode;
+        }
+
+        // the FOLDER elements beneath a catalog element, as tree nodes
+        private void addFolderTreeNodes(XmlNode parentNode, TreeNode parentTreeNode)
+        {
+            foreach (XmlNode childNode in parentNode.ChildNodes)
+            {
+                if (childNode.Name == "FOLDER")
+                {
+                    int icon = ReturnIconByExtension("File Folder");
+                    TreeNode childTreeNode = new TreeNode(childNode.Attributes["NAME"].Value, icon, icon);
+                    parentTreeNode.Nodes.Add(childTreeNode);
+                    addFolderTreeNodes(childNode, childTreeNode);
+                }
+            }
+        }
+
+        // Selecting a node: the timer handles the last of quick selection changes
+        private void treeViewXCP_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            treeViewAfterSelect = e;
+            timerTreeviewAfterSelect.Enabled = false;
+            timerTreeviewAfterSelect.Enabled = true;
+        }
+
+        private void timerTreeviewAfterSelect_Tick(object sender, EventArgs e)
+        {
+            timerTreeviewAfterSelect.Enabled = false;
+            // a node removed meanwhile belongs to no tree and has no path
+            if (treeViewAfterSelect.Node.TreeView == null)
+                return;
+            CurrentTreeNode = treeViewAfterSelect.Node;
+            CurrentPath = CurrentTreeNode.FullPath;
+            // The element is found by the NAME path below the catalog name, as the tree writes it.
+            CurrentNode = RootXMLNodes;
+            if (CurrentPath.Contains("\\"))
+            {
+                foreach (string name in CurrentPath.Substring(CurrentPath.IndexOf("\\") + 1).Split('\\'))
+                {
+                    foreach (XmlNode childNode in CurrentNode.ChildNodes)
+                    {
+                        if (childNode.Attributes["NAME"].Value == name)
+                        {
+                            CurrentNode = childNode;
+                            break;
+                        }
+                    }
+                }
+            }
+
+            ListviewtabPage.Text = CurrentTreeNode.Text;
+            ListviewtabPage.ImageIndex = CurrentTreeNode.ImageIndex;
+            // the volume (top-level item) the node belongs to
+            TreeNode volumeNode = CurrentTreeNode;
+            while (volumeNode.Level > 1)
+                volumeNode = volumeNode.Parent;
+            RootVolumelabel.Text = volumeNode.Text;
+            RootVolumelabel.ImageIndex = volumeNode.ImageIndex;
+
+            listCurrentNode();
+            showProperties(CurrentNode);
+        }
+
+        // Lists the folders and files of CurrentNode with the columns of the settings
+        private void listCurrentNode()
+        {
+            listViewXCP.BeginUpdate();
+            listViewXCP.Items.Clear();
+            foreach (XmlNode childNode in CurrentNode.ChildNodes)
+            {
+                ListViewItem listItem = new ListViewItem();
+                for (int i = 0; i < listViewXCP.Columns.Count; i++)
+                {
+                    XmlAttribute attribute = childNode.Attributes[listViewXCP.Columns[i].Name];
+                    string value = (attribute == null) ? " " : attribute.Value;
+                    if (i == 0)
+                        listItem.Text = value;
+                    else
+                        listItem.SubItems.Add(value);
+                }
+                listItem.Name = childNode.Attributes["NAME"].Value;
+                listItem.Tag = childNode;
+                listItem.ImageIndex = returnIconByType(childNode);
+                listViewXCP.Items.Add(listItem);
+            }
+            listViewXCP.EndUpdate();
+        }
+
+        // Shows an element's properties in the General, Thumbnail and Comments tabs
+        private void showProperties(XmlNode node)
+        {
+            GenerallistView.Items.Clear();
+            foreach (XmlAttribute attribute in node.Attributes)
+            {
+                if (attribute.Name != "THUMBNAIL" && attribute.Name != "ICON")
+                {
+                    string header = returnColHeader(attribute.Name);
+                    if (header == " ")
+                        header = attribute.Name;
+                    GenerallistView.Items.Add(new ListViewItem(new string[] { header, attribute.Value }));
+                }
+            }
+
+            ThumbnailpictureBox.Image = null;
+            if (node.Attributes["THUMBNAIL"] != null)
+            {
+                try
+                {
+                    ThumbnailpictureBox.Image = Image.FromStream(new MemoryStream(Convert.FromBase64String(node.Attributes["THUMBNAIL"].Value)));
+                }
+                catch (Exception)
+                {
+                    // " " or other text that is no image leaves the thumbnail empty
+                }
+            }
+
+            CommentsRichTextBox.Text = (node.Attributes["COMMENTS"] == null) ? " " : node.Attributes["COMMENTS"].Value;
+        }
+
+        // Selecting a list item shows its own properties, no selection those of the node
+        private void listViewXCP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (listViewXCP.SelectedItems.Count > 0)
+                showProperties((XmlNode)listViewXCP.SelectedItems[0].Tag);
+            else if (CurrentNode != null)
+                showProperties(CurrentNode);
+        }
+
+        // A column click sorts by that column, ascending first and then descending
+        private void listViewXCP_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            ColumnHeader column = listViewXCP.Columns[e.Column];
+            if (SORT == "Ascend" && column.ImageIndex == ReturnIconByExtension("ascend"))
+                SORT = "Descend";
+            else
+                SORT = "Ascend";
+            foreach (ColumnHeader header in listViewXCP.Columns)
+                header.ImageIndex = ReturnIconByExtension("none");
+            column.ImageIndex = ReturnIconByExtension(SORT == "Ascend" ? "ascend" : "descend");
+
+            ListViewItem[] listItems = new ListViewItem[listViewXCP.Items.Count];
+            listViewXCP.Items.CopyTo(listItems, 0);
+            Array.Sort(listItems, delegate(ListViewItem x, ListViewItem y)
+            {
+                int result;
+                // sizes are compared by the bytes they stand for, everything else as text
+                if (column.Name == "SIZE")
+                    result = returnOrignalSize(x.SubItems[e.Column].Text).CompareTo(returnOrignalSize(y.SubItems[e.Column].Text));
+                else
+                    result = String.Compare(x.SubItems[e.Column].Text, y.SubItems[e.Column].Text, true);
+                return (SORT == "Ascend") ? result : -result;
+            });
+            listViewXCP.BeginUpdate();
+            listViewXCP.Items.Clear();
+            listViewXCP.Items.AddRange(listItems);
+            listViewXCP.EndUpdate();
+        }
+
+        // View split button: the five views of the list
+        private void viewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (sender.Equals(largeIconsToolStripMenuItem))
+                listViewXCP.View = View.LargeIcon;
+            else if (sender.Equals(smallIconsToolStripMenuItem))
+                listViewXCP.View = View.SmallIcon;
+            else if (sender.Equals(listToolStripMenuItem))
+                listViewXCP.View = View.List;
+            else if (sender.Equals(tilesToolStripMenuItem))
+                listViewXCP.View = View.Tile;
+            else if (sender.Equals(detailsToolStripMenuItem))
+                listViewXCP.View = View.Details;
+        }
+
+        // Refresh button
+        private void RefreshtoolStripButton_Click(object sender, EventArgs e)
+        {
+            RefreshCatalog();
         }
         
         // Help > Help topics
@@ -540,6 +978,7 @@ namespace ExtremeCatalog
             // The tip dialog receives the settings path.
             tip tipDialog = new tip(settingsPath);
             tipDialog.ShowDialog();
+            newCatalogSettings.tipOftheDay = tipDialog.tipOftheDay;
         }
 
         // Help > Register/Send feedback
@@ -622,18 +1061,20 @@ namespace ExtremeCatalog
                     statusPictoolStripStatusLabel.Image = ExtremeCatalog.Properties.Resources.bussyNot;
 
                     statusStripXCP.Refresh();
-                    // -1 means no node is marked as updating. Otherwise the first volume node gets
-                    // back its saved icon and loses the busy tooltip.
+                    // -1 means no node is marked as updating. Otherwise the updated volume's node
+                    // gets back its saved icon and loses the busy tooltip.
                     if (updatingNodeKey != -1)
                     {
-                        RootTreeNode.Nodes[0].SelectedImageIndex = updatingNodeImageIndex;
-                        RootTreeNode.Nodes[0].ImageIndex = updatingNodeImageIndex;
-                        RootTreeNode.Nodes[0].ToolTipText = "";
+                        RootTreeNode.Nodes[updatingNodeKey].SelectedImageIndex = updatingNodeImageIndex;
+                        RootTreeNode.Nodes[updatingNodeKey].ImageIndex = updatingNodeImageIndex;
+                        RootTreeNode.Nodes[updatingNodeKey].ToolTipText = "";
                         updatingNodeKey = -1;
                     }
                     updateType = "";
 
                     notifyIconXCP.Icon = ExtremeCatalog.Properties.Resources.logoSmallGreen;
+                    // Hiding first closes a balloon still open from the last task, which Mono cannot replace.
+                    notifyIconXCP.Visible = false;
                     notifyIconXCP.Visible = true;
                     notifyIconXCP.ShowBalloonTip(5000, "Extreme Catalog Pro", "All tasks finished", ToolTipIcon.Info);
                     // The tree is rebuilt only after the worker has finished, so it shows the
@@ -728,6 +1169,295 @@ namespace ExtremeCatalog
             }
         }
 
+        // Runs on zipUnzipStart: compresses (zipStatus "Zip") or decompresses zipUnZipSourceFile into zipUnZipDestinationFile
+        private void zipUnzip()
+        {
+            try
+            {
+                using (FileStream source = File.OpenRead(zipUnZipSourceFile))
+                using (FileStream destination = File.Create(zipUnZipDestinationFile))
+                {
+                    totalDatabaseSize = source.Length;
+                    currentDatabaseSize = 0;
+                    Stream input = source, output = destination;
+                    if (zipStatus == "Zip")
+                        output = new System.IO.Compression.GZipStream(destination, System.IO.Compression.CompressionMode.Compress);
+                    else
+                        input = new System.IO.Compression.GZipStream(source, System.IO.Compression.CompressionMode.Decompress);
+                    byte[] buffer = new byte[65536];
+                    int count;
+                    while ((count = input.Read(buffer, 0, buffer.Length)) > 0)
+                    {
+                        output.Write(buffer, 0, count);
+                        currentDatabaseSize = source.Position;
+                    }
+                    output.Close();
+                    input.Close();
+                }
+            }
+            catch (Exception)
+            {
+                zipStatus = "Failed";
+            }
+        }
+
+        // Starts zipUnzipStart and shows zipUnzipWaitDialog until timerWait_Tick closes it
+        private void startZipUnzip()
+        {
+            zipUnzipStart = new System.Threading.Thread(zipUnzip);
+            zipUnzipStart.Start();
+            zipUnzipWaitDialog = new waitPlease();
+            timerWait.Enabled = true;
+            zipUnzipWaitDialog.ShowDialog();
+            // the file is complete only when the thread has ended, also where the dialog was closed earlier
+            zipUnzipStart.Join();
+        }
+
+        // Save writes the catalog to databasePathDefault and compresses it into the catalog's file
+        private void saveCatalog()
+        {
+            // A catalog not saved before asks for its file
+            if (saveCatalogDialog.FileName == "" && saveCatalogDialog.ShowDialog() != DialogResult.OK)
+                return;
+            fileDoc.Save(newCatalogSettings.databasePathDefault);
+            zipUnZipSourceFile = newCatalogSettings.databasePathDefault;
+            zipUnZipDestinationFile = saveCatalogDialog.FileName;
+            zipStatus = "Zip";
+            startZipUnzip();
+            if (zipStatus == "Failed")
+            {
+                MessageBox.Show("The catalog could not be saved to " + zipUnZipDestinationFile + ".", "Xcp Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            SAVED = true;
+        }
+
+        // File > Save and Save As, and their buttons: Save As always asks for the file
+        private void SavetoolStripButton_Click(object sender, EventArgs e)
+        {
+            if (sender.Equals(SaveAstoolStripButton) || sender.Equals(saveAsToolStripMenuItem))
+            {
+                if (saveCatalogDialog.ShowDialog() != DialogResult.OK)
+                    return;
+            }
+            saveCatalog();
+        }
+
+        // File > Open and its button: the catalog file is decompressed into databasePathDefault and loaded
+        private void OpentoolStripButton_Click(object sender, EventArgs e)
+        {
+            if (!askSaveCatalog() || openCatalogDialog.ShowDialog() != DialogResult.OK)
+                return;
+            zipUnZipSourceFile = openCatalogDialog.FileName;
+            zipUnZipDestinationFile = newCatalogSettings.databasePathDefault;
+            zipStatus = "Unzip";
+            startZipUnzip();
+            XmlDocument openedDoc = new XmlDocument();
+            try
+            {
+                openedDoc.Load(newCatalogSettings.databasePathDefault);
+                if (zipStatus == "Failed" || openedDoc.DocumentElement.Name != "XCPCatalog")
+                    throw new XmlException();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("The file " + openCatalogDialog.FileName + " is not a catalog.", "Xcp Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // The open catalog stays, and its database file is written back
+                if (fileDoc != null)
+                    fileDoc.Save(newCatalogSettings.databasePathDefault);
+                return;
+            }
+            fileDoc = openedDoc;
+            RootXMLNodes = fileDoc.DocumentElement;
+            saveCatalogDialog.FileName = openCatalogDialog.FileName;
+            enableCatalog();
+            RefreshCatalog();
+            SAVED = true;
+        }
+
+        // Search button, Search > Quick Search and Advanced Search
+        private void SearchtoolStripButton_Click(object sender, EventArgs e)
+        {
+            newSearch = new Search(this, RootXMLNodes, sender.Equals(advancedSearchToolStripMenuItem));
+            newSearch.Show(this);
+            timerLocate.Enabled = true;
+        }
+
+        // A located search result: its folder is selected in the tree, then its item once the list shows that folder
+        private void timerLocate_Tick(object sender, EventArgs e)
+        {
+            if (newSearch.locatePath == null)
+            {
+                // The search is still open, or closed without a result
+                if (newSearch.IsDisposed)
+                    timerLocate.Enabled = false;
+                return;
+            }
+            if (treeViewXCP.SelectedNode == null || treeViewXCP.SelectedNode.FullPath != newSearch.locatePath)
+            {
+                TreeNodeCollection nodes = treeViewXCP.Nodes;
+                TreeNode found = null;
+                foreach (string name in newSearch.locatePath.Split('\\'))
+                {
+                    found = null;
+                    foreach (TreeNode node in nodes)
+                    {
+                        if (node.Text == name)
+                            found = node;
+                    }
+                    if (found == null)
+                    {
+                        timerLocate.Enabled = false;
+                        return;
+                    }
+                    nodes = found.Nodes;
+                }
+                treeViewXCP.SelectedNode = found;
+                return;
+            }
+            // timerTreeviewAfterSelect fills the list after the selection
+            if (timerTreeviewAfterSelect.Enabled)
+                return;
+            foreach (ListViewItem item in listViewXCP.Items)
+            {
+                item.Selected = item.Name == newSearch.locateName;
+                if (item.Selected)
+                    item.EnsureVisible();
+            }
+            listViewXCP.Focus();
+            timerLocate.Enabled = false;
+        }
+
+        // The catalog path of the item a context menu acts on: the list's selected item, or the tree's selected node
+        private string contextItemPath(object sender)
+        {
+            if (sender.Equals(copyToPhysicalVolumeToolStripMenuItem) || sender.Equals(showToolStripMenuItem))
+            {
+                if (listViewXCP.SelectedItems.Count == 0)
+                    return null;
+                return CurrentPath + "\\" + listViewXCP.SelectedItems[0].Name;
+            }
+            return CurrentPath;
+        }
+
+        // The real place of a catalog item: below the ready drive whose serial is the volume's SERIAL, or below the
+        // LocalDirectory of an added folder or file (joined as the update handler joins it); null where it is not present
+        private string realItemPath(string catalogPath)
+        {
+            string itemPath = catalogPath.Substring(catalogPath.IndexOf("\\") + 1);
+            string volumeName = itemPath.Contains("\\") ? itemPath.Substring(0, itemPath.IndexOf("\\")) : itemPath;
+            string realPath = null;
+            foreach (XmlNode volume in RootXMLNodes.ChildNodes)
+            {
+                if (volume.Attributes["NAME"].Value != volumeName)
+                    continue;
+                if (volume.Attributes["LocalDirectory"] != null)
+                    realPath = volume.Attributes["LocalDirectory"].Value + itemPath.Replace('\\', Path.DirectorySeparatorChar);
+                else
+                {
+                    foreach (DriveInfo d in DriveInfo.GetDrives())
+                    {
+                        if (d.IsReady && volume.Attributes["SERIAL"].Value == getDriveSerial(d.Name))
+                            realPath = Path.Combine(d.Name, itemPath.Substring(volumeName.Length).TrimStart('\\').Replace('\\', Path.DirectorySeparatorChar));
+                    }
+                }
+            }
+            if (realPath == null || (!File.Exists(realPath) && !Directory.Exists(realPath)))
+            {
+                MessageBox.Show("The location doesnot exists, or may be your explorer program changed.", "XCP Warning Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return null;
+            }
+            return realPath;
+        }
+
+        // List "Copy to Physical Volume" and tree "Copy to Hard Drive": the item's real file or folder is copied into a chosen folder
+        private void copyToPhysicalVolumeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string itemPath = contextItemPath(sender);
+            if (itemPath == null || !itemPath.Contains("\\"))
+                return;
+            SOURCE = realItemPath(itemPath);
+            if (SOURCE == null || folderBrowserDialogXCP.ShowDialog() != DialogResult.OK)
+                return;
+            DESTINATION = Path.Combine(folderBrowserDialogXCP.SelectedPath, itemPath.Substring(itemPath.LastIndexOf("\\") + 1));
+            copyingFile = File.Exists(SOURCE);
+            copyProgress = "";
+            copyProgressCurrent = 0;
+            copyProgressTotal = 0;
+            dialogCopy = new CopyDialog();
+            backgroundWorkerCopyFolderXCP.RunWorkerAsync();
+            Copytimer.Enabled = true;
+            dialogCopy.ShowDialog();
+        }
+
+        // Copies SOURCE, a file or a folder with all beneath it, to DESTINATION, counting copyProgressCurrent of copyProgressTotal
+        private void backgroundWorkerCopyFolderXCP_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            string[] files = new string[] { SOURCE };
+            if (!copyingFile)
+            {
+                files = Directory.GetFiles(SOURCE, "*", SearchOption.AllDirectories);
+                Directory.CreateDirectory(DESTINATION);
+                foreach (string folder in Directory.GetDirectories(SOURCE, "*", SearchOption.AllDirectories))
+                    Directory.CreateDirectory(Path.Combine(DESTINATION, folder.Substring(SOURCE.Length).TrimStart(Path.DirectorySeparatorChar)));
+            }
+            foreach (string file in files)
+                copyProgressTotal += new FileInfo(file).Length;
+            foreach (string file in files)
+            {
+                copyProgress = file;
+                string destinationFile = copyingFile ? DESTINATION : Path.Combine(DESTINATION, file.Substring(SOURCE.Length).TrimStart(Path.DirectorySeparatorChar));
+                using (FileStream input = File.OpenRead(file))
+                using (FileStream output = File.Create(destinationFile))
+                {
+                    byte[] buffer = new byte[65536];
+                    int count;
+                    while (!e.Cancel && (count = input.Read(buffer, 0, buffer.Length)) > 0)
+                    {
+                        output.Write(buffer, 0, count);
+                        copyProgressCurrent += count;
+                        e.Cancel = backgroundWorkerCopyFolderXCP.CancellationPending;
+                    }
+                }
+                // a cancelled copy leaves no part of the file it was copying
+                if (e.Cancel)
+                {
+                    File.Delete(destinationFile);
+                    return;
+                }
+            }
+        }
+
+        private void backgroundWorkerCopyFolderXCP_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Copytimer.Enabled = false;
+            dialogCopy.Close();
+            if (e.Error != null)
+                MessageBox.Show("The copy could not be completed.\n" + e.Error.Message, "Xcp Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        // Shows copyProgress and the percentage in dialogCopy; its Cancel stops the copy
+        private void Copytimer_Tick(object sender, EventArgs e)
+        {
+            dialogCopy.SetProgress(copyProgress, copyProgressTotal > 0 ? (int)(copyProgressCurrent * 100 / copyProgressTotal) : 0);
+            if (dialogCopy.Cancelled)
+                backgroundWorkerCopyFolderXCP.CancelAsync();
+        }
+
+        // List "Show" and tree "Show in Explorer": the item's real folder is opened in the file manager
+        private void showToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string itemPath = contextItemPath(sender);
+            if (itemPath == null || !itemPath.Contains("\\"))
+                return;
+            string realFolder = realItemPath(itemPath);
+            if (realFolder == null)
+                return;
+            if (File.Exists(realFolder))
+                realFolder = Path.GetDirectoryName(realFolder);
+            Process.Start("explorer.exe", "\"" + realFolder + "\"");
+        }
+
         #endregion Other common functions (Main activities, Communication part etc)
 
         #region Normal functions(Key down,closing events)
@@ -741,6 +1471,7 @@ namespace ExtremeCatalog
                 // Daily tip
                 tip tipDialog = new tip(settingsPath);
                 tipDialog.ShowDialog();
+                newCatalogSettings.tipOftheDay = tipDialog.tipOftheDay;
             }
             // Start with a new empty catalogue, as if the New button had been pressed.
             NewtoolStripButton_Click(null, null);
@@ -791,6 +1522,75 @@ namespace ExtremeCatalog
                 File.Delete(newCatalogSettings.databasePathDefault);
             // The tray icon is hidden so it does not stay in the tray after the process exits.
             notifyIconXCP.Visible = false;
+        }
+
+        // Asks to save an unsaved catalog as FormClosing does; false when the catalog must stay
+        private bool askSaveCatalog()
+        {
+            if (!SAVED)
+            {
+                DialogSave = new saveDialog();
+                DialogSave.ShowDialog();
+                if (DialogSave.result == DialogResult.Yes)
+                {
+                    // as on closing, saving keeps the catalog open
+                    saveCatalog();
+                    return false;
+                }
+                else if (DialogSave.result == DialogResult.Cancel)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        // File > New, New button and start: an empty catalog
+        private void NewtoolStripButton_Click(object sender, EventArgs e)
+        {
+            if (!askSaveCatalog())
+                return;
+            fileDoc = new XmlDocument();
+            XmlElement catalog = fileDoc.CreateElement("XCPCatalog");
+            catalog.SetAttribute("NAME", "XCP Catalog");
+            fileDoc.AppendChild(catalog);
+            RootXMLNodes = fileDoc.DocumentElement;
+            CurrentNode = null;
+            CurrentPath = null;
+            // a new catalog has no file yet, so Save asks for one
+            saveCatalogDialog.FileName = "";
+            enableCatalog();
+            RefreshCatalog();
+            SAVED = true;
+        }
+
+        // File > Close
+        private void closeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!askSaveCatalog())
+                return;
+            timerTreeviewAfterSelect.Enabled = false;
+            treeViewXCP.Nodes.Clear();
+            CurrentNode = null;
+            CurrentTreeNode = null;
+            CurrentPath = null;
+            disableCatalog();
+        }
+
+        // File > Exit: FormClosing asks what is needed
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        // Options > Preferences: the appearance settings are applied again when it closes
+        private void preferencesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            newCatalogSettings.updatePrefrenceView();
+            newCatalogSettings.ShowDialog();
+            applySettings();
+            if (CurrentNode != null)
+                listCurrentNode();
         }
 
         // Override onpaint to change the gradient
@@ -847,6 +1647,15 @@ namespace ExtremeCatalog
                 ThumbnailpictureBox.Width = ThumbtrackBar.Value * 50;
                 ThumbnailpictureBox.Height = ThumbtrackBar.Value * 50;
             }
+        }
+
+        // Property button shows and hides the properties panel, Xbutton hides it
+        private void PropertytoolStripButton_Click(object sender, EventArgs e)
+        {
+            if (sender.Equals(Xbutton))
+                splitContainer1.Panel2Collapsed = true;
+            else
+                splitContainer1.Panel2Collapsed = !splitContainer1.Panel2Collapsed;
         }
         #endregion Custom function to generate the Thumbnails
     }

@@ -4,10 +4,301 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Management;
 using Microsoft.Win32;
+using System.IO;
+using System.Xml;
 namespace ExtremeCatalog
 {
     public partial class Preferences : Form
     {
+        // settings file in the current folder, the same one MainForm and PasswordForm read
+        public string settingsPath = Directory.GetCurrentDirectory() + @"\settingsXCP.xml";
+        // temporary catalog file, deleted by MainForm when it closes
+        public string databasePathDefault = Directory.GetCurrentDirectory() + @"\databaseXCP.xml";
+        // side bar sections, all closed at start
+        public string statusGeneral = "Close";
+        public string statusFileTypes = "Close";
+        public string statusDescription = "Close";
+        public string statusRegistration = "Close";
+
+        public string[] viewList;
+        public bool DisplayBallonTips;
+        public bool DisplayKeyboardShortcuts;
+        public string DelayTimeBefore;
+        public string DelayAutoHideTime;
+        public bool DisplayStatusBar;
+        public bool Smoothness;
+        public bool tipOftheDay;
+        public bool deepScan;
+        public bool EnableSecurity;
+        public string Password;
+        public bool includeListEnableDisable;
+        public string[] includeList;
+        public bool excludeListEnableDisable;
+        public string[] excludeList;
+        public bool ignoreZeroSizedFiles;
+        public bool ignoreEmptyFolders;
+        public bool ignoreHiddenFilesFolders;
+        public bool ignoreRecycle;
+        public bool textFilesDesEnable;
+        public string[] textFilesDes;
+        public bool imageFilesDesEnable;
+        public string[] imageFilesDes;
+        public string userID;
+        public string userName;
+        public string serialNumber;
+        public bool registeredUser;
+
+        /// <summary>
+        /// Loads every preference from the settings file. When the file is missing (first start or
+        /// after a Master Reset) the defaults are written to it first.
+        /// </summary>
+        public Preferences()
+        {
+            InitializeComponent();
+            if (!File.Exists(settingsPath))
+            {
+                viewList = new string[] { "NAME", "SIZE", "TYPE", "DATEMODIFIED" };
+                DisplayBallonTips = DisplayKeyboardShortcuts = DisplayStatusBar = tipOftheDay = deepScan = true;
+                DelayTimeBefore = (string)AppearanceBallonTipsBeforedomainUpDown.Items[2];
+                DelayAutoHideTime = (string)AppearanceBallonTipsAfterdomainUpDown.Items[7];
+                Smoothness = EnableSecurity = false;
+                Password = encryptPass("password");
+                includeListEnableDisable = excludeListEnableDisable = false;
+                includeList = new string[0];
+                excludeList = new string[0];
+                textFilesDesEnable = imageFilesDesEnable = true;
+                textFilesDes = new string[] { "*.TXT" };
+                imageFilesDes = new string[] { "*.JPG", "*.JPEG", "*.BMP", "*.GIF", "*.PNG" };
+                userName = serialNumber = "";
+                writeToFile();
+            }
+            XmlDocument settingsDocument = new XmlDocument();
+            settingsDocument.Load(settingsPath);
+            XmlNode root = settingsDocument.DocumentElement;
+            viewList = readList(root, "viewList");
+            DisplayBallonTips = bool.Parse(readSetting(root, "DisplayBallonTips", "Value"));
+            DisplayKeyboardShortcuts = bool.Parse(readSetting(root, "DisplayKeyboardShortcuts", "Value"));
+            DelayTimeBefore = readSetting(root, "DelayTimeBefore", "Value");
+            DelayAutoHideTime = readSetting(root, "DelayAutoHideTime", "Value");
+            DisplayStatusBar = bool.Parse(readSetting(root, "DisplayStatusBar", "Value"));
+            Smoothness = bool.Parse(readSetting(root, "Smoothness", "Value"));
+            tipOftheDay = bool.Parse(readSetting(root, "tipOftheDay", "Value"));
+            deepScan = bool.Parse(readSetting(root, "deepScan", "Value"));
+            EnableSecurity = bool.Parse(readSetting(root, "EnableSecurity", "EnableDisable"));
+            Password = readSetting(root, "Password", "value");
+            includeListEnableDisable = bool.Parse(readSetting(root, "includeListEnableDisable", "Value"));
+            includeList = readList(root, "includeList");
+            excludeListEnableDisable = bool.Parse(readSetting(root, "excludeListEnableDisable", "Value"));
+            excludeList = readList(root, "excludeList");
+            ignoreZeroSizedFiles = bool.Parse(readSetting(root, "ignoreZeroSizedFiles", "Value"));
+            ignoreEmptyFolders = bool.Parse(readSetting(root, "ignoreEmptyFolders", "Value"));
+            ignoreHiddenFilesFolders = bool.Parse(readSetting(root, "ignoreHiddenFilesFolders", "Value"));
+            ignoreRecycle = bool.Parse(readSetting(root, "ignoreRecycle", "Value"));
+            textFilesDesEnable = bool.Parse(readSetting(root, "textFilesDesEnable", "Value"));
+            textFilesDes = readList(root, "textFilesDes");
+            imageFilesDesEnable = bool.Parse(readSetting(root, "imageFilesDesEnable", "Value"));
+            imageFilesDes = readList(root, "imageFilesDes");
+            userName = readSetting(root, "userName", "Value");
+            serialNumber = readSetting(root, "serialNumber", "Value");
+            // the serial is only stored by a successful registration
+            registeredUser = serialNumber != "";
+            userID = getuserID();
+            updatePrefrenceView();
+        }
+        private string readSetting(XmlNode root, string name, string attribute)
+        {
+            return root[name].Attributes[attribute].Value;
+        }
+        // lists are kept in one attribute, their entries separated by '|'
+        private string[] readList(XmlNode root, string name)
+        {
+            return readSetting(root, name, "Value").Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+        private void writeSetting(XmlWriter writer, string name, string attribute, string value)
+        {
+            writer.WriteStartElement(name);
+            writer.WriteAttributeString(attribute, value);
+            writer.WriteEndElement();
+        }
+        /// <summary>
+        /// Writes every preference back to the settings file.
+        /// </summary>
+        public void writeToFile()
+        {
+            XmlWriterSettings writerSettings = new XmlWriterSettings();
+            writerSettings.Indent = true;
+            XmlWriter writer = XmlWriter.Create(settingsPath, writerSettings);
+            writer.WriteStartElement("XCPSettings");
+            writeSetting(writer, "viewList", "Value", string.Join("|", viewList));
+            writeSetting(writer, "DisplayBallonTips", "Value", DisplayBallonTips.ToString());
+            writeSetting(writer, "DisplayKeyboardShortcuts", "Value", DisplayKeyboardShortcuts.ToString());
+            writeSetting(writer, "DelayTimeBefore", "Value", DelayTimeBefore);
+            writeSetting(writer, "DelayAutoHideTime", "Value", DelayAutoHideTime);
+            writeSetting(writer, "DisplayStatusBar", "Value", DisplayStatusBar.ToString());
+            writeSetting(writer, "Smoothness", "Value", Smoothness.ToString());
+            writeSetting(writer, "tipOftheDay", "Value", tipOftheDay.ToString());
+            writeSetting(writer, "deepScan", "Value", deepScan.ToString());
+            writeSetting(writer, "EnableSecurity", "EnableDisable", EnableSecurity.ToString());
+            writeSetting(writer, "Password", "value", Password);
+            writeSetting(writer, "includeListEnableDisable", "Value", includeListEnableDisable.ToString());
+            writeSetting(writer, "includeList", "Value", string.Join("|", includeList));
+            writeSetting(writer, "excludeListEnableDisable", "Value", excludeListEnableDisable.ToString());
+            writeSetting(writer, "excludeList", "Value", string.Join("|", excludeList));
+            writeSetting(writer, "ignoreZeroSizedFiles", "Value", ignoreZeroSizedFiles.ToString());
+            writeSetting(writer, "ignoreEmptyFolders", "Value", ignoreEmptyFolders.ToString());
+            writeSetting(writer, "ignoreHiddenFilesFolders", "Value", ignoreHiddenFilesFolders.ToString());
+            writeSetting(writer, "ignoreRecycle", "Value", ignoreRecycle.ToString());
+            writeSetting(writer, "textFilesDesEnable", "Value", textFilesDesEnable.ToString());
+            writeSetting(writer, "textFilesDes", "Value", string.Join("|", textFilesDes));
+            writeSetting(writer, "imageFilesDesEnable", "Value", imageFilesDesEnable.ToString());
+            writeSetting(writer, "imageFilesDes", "Value", string.Join("|", imageFilesDes));
+            writeSetting(writer, "userName", "Value", userName);
+            writeSetting(writer, "serialNumber", "Value", serialNumber);
+            writer.WriteEndElement();
+            writer.Flush();
+            writer.Close();
+        }
+        /// <summary>
+        /// Stored form of a password: each character shifted up by 6 (PasswordForm shifts it back).
+        /// </summary>
+        public string encryptPass(string pass)
+        {
+            char[] dummy = pass.ToCharArray();
+            for (int i = 0; i < dummy.Length; i++)
+            {
+                dummy[i] = (char)(dummy[i] + 6);
+            }
+            return new string(dummy);
+        }
+        /// <summary>
+        /// Returns the checked column keys in their display order.
+        /// </summary>
+        public string[] getAppearanceViewList()
+        {
+            string[] items = new string[AppearanceViewlistcheckedListBox.CheckedItems.Count];
+            AppearanceViewlistcheckedListBox.CheckedItems.CopyTo(items, 0);
+            return items;
+        }
+        /// <summary>
+        /// Puts the given keys first and checked, the other known keys after them unchecked.
+        /// </summary>
+        public void setAppearanceViewList(string[] temp)
+        {
+            string[] all = new string[AppearanceViewlistcheckedListBox.Items.Count];
+            AppearanceViewlistcheckedListBox.Items.CopyTo(all, 0);
+            AppearanceViewlistcheckedListBox.Items.Clear();
+            foreach (string s in temp)
+                AppearanceViewlistcheckedListBox.Items.Add(s, true);
+            foreach (string s in all)
+                if (Array.IndexOf(temp, s) < 0)
+                    AppearanceViewlistcheckedListBox.Items.Add(s, false);
+        }
+        public bool getDisplayBaloonTips()
+        {
+            return AppearanceBallonTipsDisplaycheckBox.Checked;
+        }
+        public void setDisplayBaloonTips(bool temp)
+        {
+            AppearanceBallonTipsDisplaycheckBox.Checked = temp;
+        }
+        public bool getDisplayKeyboardShortcuts()
+        {
+            return AppearanceBallonTipsKeyboardcheckBox.Checked;
+        }
+        public void setDisplayKeyboardShortcuts(bool temp)
+        {
+            AppearanceBallonTipsKeyboardcheckBox.Checked = temp;
+        }
+        public string getDelayTimeBefore()
+        {
+            return AppearanceBallonTipsBeforedomainUpDown.Text;
+        }
+        public void setDelayTimeBefore(string temp)
+        {
+            AppearanceBallonTipsBeforedomainUpDown.Text = temp;
+        }
+        public string getDelayAutoHideTime()
+        {
+            return AppearanceBallonTipsAfterdomainUpDown.Text;
+        }
+        public void setDelayAutoHideTime(string temp)
+        {
+            AppearanceBallonTipsAfterdomainUpDown.Text = temp;
+        }
+        public bool getDisplayStatusBar()
+        {
+            return AppearanceStatusBarcheckBox.Checked;
+        }
+        public void setDisplayStatusBar(bool temp)
+        {
+            AppearanceStatusBarcheckBox.Checked = temp;
+        }
+        public bool getSmoothness()
+        {
+            return AppearanceSmoothnesscheckBox.Checked;
+        }
+        public void setSmoothness(bool temp)
+        {
+            AppearanceSmoothnesscheckBox.Checked = temp;
+        }
+        public bool getEnableSecurity()
+        {
+            return SecurityEnableDisablecheckBox.Checked;
+        }
+        public void setEnableSecurity(bool temp)
+        {
+            SecurityEnableDisablecheckBox.Checked = temp;
+        }
+        public bool getincludeListEnableDisable()
+        {
+            return IncludeListcheckBox.Checked;
+        }
+        public void setincludeListEnableDisable(bool temp)
+        {
+            IncludeListcheckBox.Checked = temp;
+        }
+        public string[] getincludeList()
+        {
+            string[] items = new string[IncludeListlistBox.Items.Count];
+            IncludeListlistBox.Items.CopyTo(items, 0);
+            return items;
+        }
+        public void setincludeList(string[] temp)
+        {
+            IncludeListlistBox.Items.Clear();
+            IncludeListlistBox.Items.AddRange(temp);
+        }
+        public bool getexcludeListEnableDisable()
+        {
+            return ExcludeListcheckBox.Checked;
+        }
+        public void setexcludeListEnableDisable(bool temp)
+        {
+            ExcludeListcheckBox.Checked = temp;
+        }
+        public string[] getexcludeList()
+        {
+            string[] items = new string[ExcludeListlistBox.Items.Count];
+            ExcludeListlistBox.Items.CopyTo(items, 0);
+            return items;
+        }
+        public void setexcludeList(string[] temp)
+        {
+            ExcludeListlistBox.Items.Clear();
+            ExcludeListlistBox.Items.AddRange(temp);
+        }
+        public bool getignoreZeroSizedFiles()
+        {
+            return ExcludelistZerofilescheckBox.Checked;
+        }
+        public void setignoreZeroSizedFiles(bool temp)
+        {
+            ExcludelistZerofilescheckBox.Checked = temp;
+        }
+        public bool getignoreEmptyFolders()
+        {
+            return ExcludeListEmptyFoldercheckBox.Checked;
+        }
         public void setignoreEmptyFolders(bool temp)
         {
             ExcludeListEmptyFoldercheckBox.Checked = temp;
