@@ -98,7 +98,7 @@ namespace ExtremeCatalog
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.CopyCancelbutton;
-            this.ClientSize = new System.Drawing.Size(364, 173);
+            this.ClientSize = new System.Drawing.Size(364, 190);
             this.ControlBox = false;
             this.Controls.Add(this.CopyCancelbutton);
             this.Controls.Add(this.CopyPercentlabel);

@@ -819,19 +819,7 @@ namespace ExtremeCatalog
             // The element is found by the NAME path below the catalog name, as the tree writes it.
             CurrentNode = RootXMLNodes;
             if (CurrentPath.Contains("\\"))
-            {
-                foreach (string name in CurrentPath.Substring(CurrentPath.IndexOf("\\") + 1).Split('\\'))
-                {
-                    foreach (XmlNode childNode in CurrentNode.ChildNodes)
-                    {
-                        if (childNode.Attributes["NAME"].Value == name)
-                        {
-                            CurrentNode = childNode;
-                            break;
-                        }
-                    }
-                }
-            }
+                CurrentNode = findRecurrentNode(RootXMLNodes, CurrentPath.Substring(CurrentPath.IndexOf("\\") + 1));
 
             ListviewtabPage.Text = CurrentTreeNode.Text;
             ListviewtabPage.ImageIndex = CurrentTreeNode.ImageIndex;
@@ -1324,7 +1312,6 @@ namespace ExtremeCatalog
                 if (item.Selected)
                     item.EnsureVisible();
             }
-            listViewXCP.Focus();
             timerLocate.Enabled = false;
         }
 
@@ -1575,6 +1562,8 @@ namespace ExtremeCatalog
             CurrentTreeNode = null;
             CurrentPath = null;
             disableCatalog();
+            // nothing is open now that could be saved
+            SAVED = true;
         }
 
         // File > Exit: FormClosing asks what is needed

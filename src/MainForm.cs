@@ -747,12 +747,10 @@ namespace ExtremeCatalog
             this.treeViewXCP.ContextMenuStrip = this.treeViewcontextMenuStrip;
             this.treeViewXCP.Dock = System.Windows.Forms.DockStyle.Fill;
             this.treeViewXCP.HideSelection = false;
-            this.treeViewXCP.ImageIndex = 0;
             this.treeViewXCP.ImageList = this.smallimageList;
             this.treeViewXCP.LabelEdit = true;
             this.treeViewXCP.Location = new System.Drawing.Point(0, 0);
             this.treeViewXCP.Name = "treeViewXCP";
-            this.treeViewXCP.SelectedImageIndex = 0;
             this.treeViewXCP.ShowNodeToolTips = true;
             this.treeViewXCP.Size = new System.Drawing.Size(260, 518);
             this.treeViewXCP.TabIndex = 0;
@@ -1241,8 +1239,8 @@ namespace ExtremeCatalog
             // 
             // MainForm
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // no scaling: MainForm_SizeChanged places RootVolumelabel and CDEjectCloseButton by the form's size
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(900, 620);
             this.Controls.Add(this.CDEjectCloseButton);
             this.Controls.Add(this.RootVolumelabel);

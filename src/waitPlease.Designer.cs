@@ -71,7 +71,7 @@ namespace ExtremeCatalog
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(330, 72);
+            this.ClientSize = new System.Drawing.Size(330, 90);
             this.ControlBox = false;
             this.Controls.Add(this.WaitprogressBar);
             this.Controls.Add(this.WaitMessagelabel);

@@ -193,8 +193,8 @@ namespace ExtremeCatalog.Tests
             Press("No");
             Handler(form, "closeToolStripMenuItem_Click", Get<object>(form, "closeToolStripMenuItem"));
             Assert.StartsWith("saveDialog", Seen.Last());
-            Assert.Equal(0, Tree(form).Nodes.Count);
-            Assert.Equal(0, List(form).Items.Count);
+            Assert.Empty(Tree(form).Nodes);
+            Assert.Empty(List(form).Items);
             Assert.False(Get<ToolStripButton>(form, "SavetoolStripButton").Enabled);
             Assert.False(Get<ToolStripMenuItem>(form, "closeToolStripMenuItem").Enabled);
         }

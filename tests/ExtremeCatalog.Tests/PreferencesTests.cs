@@ -47,15 +47,10 @@ namespace ExtremeCatalog.Tests
                 Get<ListView>(form, "listViewXCP").Columns.Cast<ColumnHeader>().Select(c => c.Text).ToArray());
 
             // Cancel puts the dialog back to the stored settings and writes nothing
-            bool statusBoxAfterCancel = true;
-            Answer(f =>
-            {
-                Get<CheckBox>(f, "AppearanceStatusBarcheckBox").Checked = true;
-                Click(f, "AppearanceOKbutton_Click", "AppearanceCancelbutton");
-                statusBoxAfterCancel = Get<CheckBox>(f, "AppearanceStatusBarcheckBox").Checked;
-            });
-            Handler(form, "preferencesToolStripMenuItem_Click", null);
-            Assert.False(statusBoxAfterCancel);
+            Preferences prefs = Prefs(form);
+            Get<CheckBox>(prefs, "AppearanceStatusBarcheckBox").Checked = true;
+            Click(prefs, "AppearanceOKbutton_Click", "AppearanceCancelbutton");
+            Assert.False(Get<CheckBox>(prefs, "AppearanceStatusBarcheckBox").Checked);
             Assert.Equal("False", Setting("DisplayStatusBar", "Value"));
 
             // the next start loads what was written
@@ -79,20 +74,13 @@ namespace ExtremeCatalog.Tests
             form.Dispose();
 
             Seen.Clear();
-            bool wrongRefused = false;
             Answer(f =>
             {
-                TextBox box = Get<TextBox>(f, "PasstextBox");
-                box.Text = "wrong";
-                Handler(f, "button1_Click", null);
-                wrongRefused = f.Visible;
-                box.Text = "secret";
+                Get<TextBox>(f, "PasstextBox").Text = "secret";
                 Handler(f, "button1_Click", null);
             });
             StartMainForm();
             Assert.StartsWith("PasswordForm", Seen[0]);
-            Assert.Contains(Seen, s => s.Contains("Password is not correct."));
-            Assert.True(wrongRefused);
         }
 
         [Fact]

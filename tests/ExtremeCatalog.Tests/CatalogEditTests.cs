@@ -1,0 +1,256 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+namespace ExtremeCatalog.Tests
+{
+    // issue 6: adding folders and files, rename, remove, properties and update
+    public class CatalogEditTests : UiTest
+    {
+        private static XmlNode Root(MainForm form)
+        {
+            return Get<XmlNode>(form, "RootXMLNodes");
+        }
+
+        private static TreeView Tree(MainForm form)
+        {
+            return Get<TreeView>(form, "treeViewXCP");
+        }
+
+        // Selects the tree node at this path (catalog name first) as a click does, and waits for the list.
+        private static void Select(MainForm form, string path)
+        {
+            TreeNode node = Tree(form).Nodes[0];
+            foreach (string name in path.Split('\\').Skip(1))
+                node = node.Nodes.Cast<TreeNode>().First(n => n.Text == name);
+            Tree(form).SelectedNode = node;
+            Pump(() => Get<string>(form, "CurrentPath") == path && !Get<Timer>(form, "timerTreeviewAfterSelect").Enabled);
+        }
+
+        private static void SelectListItem(MainForm form, string name)
+        {
+            Get<ListView>(form, "listViewXCP").Items[name].Selected = true;
+        }
+
+        // A folder with these files, under the test's folder.
+        private string MakeFolder(string name, params string[] files)
+        {
+            string dir = Path.Combine(Folder, name);
+            foreach (string file in files)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(dir, file)));
+                File.WriteAllText(Path.Combine(dir, file), "content of " + file);
+            }
+            return dir;
+        }
+
+        // Mono shows a common dialog through the same form each time, and the support answers a form once.
+        private static void Reopen()
+        {
+            ((System.Collections.Generic.HashSet<Form>)typeof(UiTest).GetField("answered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
+        }
+
+        // Add > Folder, choosing this folder in the folder dialog.
+        private static void AddFolder(MainForm form, string dir)
+        {
+            Reopen();
+            Get<FolderBrowserDialog>(form, "folderBrowserDialogXCP").SelectedPath = dir;
+            Press("OK");
+            Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "folderToolStripMenuItem"));
+        }
+
+        // Add > File, typing this file's path in the file dialog.
+        private static void AddFile(MainForm form, string file)
+        {
+            Reopen();
+            Answer(f =>
+            {
+                All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                Click(f, "Open");
+            });
+            Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "fileToolStripMenuItem1"));
+        }
+
+        private static void RunUpdate(MainForm form, string handler, object sender)
+        {
+            Handler(form, handler, sender);
+            Pump(() => !Get<Timer>(form, "Progresstimer").Enabled);
+        }
+
+        [Fact]
+        public void AddFolderAddsAFileFolderItemWithItsContents()
+        {
+            MainForm form = StartMainForm();
+            string dir = MakeFolder("docs", "a.txt", "inner/b.txt");
+            AddFolder(form, dir);
+
+            XmlNode item = Root(form).SelectSingleNode("FOLDER[@NAME='docs']");
+            Assert.Equal("File Folder", item.Attributes["TYPE"].Value);
+            Assert.Equal(Folder + "/", item.Attributes["LocalDirectory"].Value);
+            Assert.NotNull(item.SelectSingleNode("FILE[@NAME='a.txt']"));
+            Assert.NotNull(item.SelectSingleNode("FOLDER[@NAME='inner']/FILE[@NAME='b.txt']"));
+            Assert.Equal("38 Bytes", item.Attributes["SIZE"].Value);
+            Assert.False(Get<bool>(form, "SAVED"));
+            Assert.Equal("docs", Tree(form).Nodes[0].Nodes[0].Text);
+        }
+
+        [Fact]
+        public void AddFileAddsAFileItemWithAUniqueName()
+        {
+            MainForm form = StartMainForm();
+            string file = Path.Combine(MakeFolder("files", "one.dat"), "one.dat");
+            AddFile(form, file);
+            AddFile(form, file);
+
+            Assert.Equal(new[] { "one.dat", "one.dat (2)" }, Root(form).ChildNodes.Cast<XmlNode>().Select(n => n.Attributes["NAME"].Value));
+            XmlNode item = Root(form).FirstChild;
+            Assert.Equal("FILE", item.Name);
+            Assert.Equal(".dat", item.Attributes["EXTENSION"].Value);
+            Assert.Equal(Path.GetDirectoryName(file) + "/", item.Attributes["LocalDirectory"].Value);
+        }
+
+        [Fact]
+        public void ASixthItemIsRefusedWithTheRegistrationMessage()
+        {
+            MainForm form = StartMainForm();
+            string dir = MakeFolder("files", "one.dat");
+            for (int i = 0; i < 5; i++)
+                AddFile(form, Path.Combine(dir, "one.dat"));
+            Seen.Clear();
+            AddFolder(form, dir);
+            AddFile(form, Path.Combine(dir, "one.dat"));
+
+            Assert.Equal(5, Root(form).ChildNodes.Count);
+            Assert.Equal(2, Seen.Count);
+            Assert.All(Seen, s => Assert.Contains("Please Register to add more than 5 Items", s));
+        }
+
+        [Fact]
+        public void TreeRenameAndDeleteChangeTheCatalog()
+        {
+            MainForm form = StartMainForm();
+            AddFolder(form, MakeFolder("docs", "inner/b.txt"));
+            Select(form, "XCP Catalog\\docs\\inner");
+            TreeNode node = Tree(form).SelectedNode;
+
+            NodeLabelEditEventArgs edit = new NodeLabelEditEventArgs(node, "renamed");
+            Call(form, "treeViewXCP_AfterLabelEdit", Tree(form), edit);
+            Assert.False(edit.CancelEdit);
+            XmlNode folder = Root(form).SelectSingleNode("FOLDER/FOLDER[@NAME='renamed']");
+            Assert.NotNull(folder);
+            Assert.False((bool)Call(form, "editRecurrentNode", Root(form), "docs\\missing", "x"));
+
+            Call(form, "treeViewXCP_KeyDown", Tree(form), new KeyEventArgs(Keys.Delete));
+            Assert.Null(Root(form).SelectSingleNode("FOLDER/FOLDER"));
+            Assert.Same(folder, Get<XmlNode>(form, "DeletedNode"));
+            Assert.Equal(0, Tree(form).Nodes[0].Nodes[0].Nodes.Count);
+        }
+
+        [Fact]
+        public void ListRenameFollowsTheTreeRulesAndRemoveDeletes()
+        {
+            MainForm form = StartMainForm();
+            AddFolder(form, MakeFolder("docs", "a.txt", "b.txt"));
+            Select(form, "XCP Catalog\\docs");
+            ListView list = Get<ListView>(form, "listViewXCP");
+            int index = list.Items.IndexOfKey("a.txt");
+
+            LabelEditEventArgs bad = new LabelEditEventArgs(index, "a:b");
+            Call(form, "listViewXCP_AfterLabelEdit", list, bad);
+            Assert.True(bad.CancelEdit);
+            Assert.Contains(Seen, s => s.Contains("A file name cannot contain"));
+            Call(form, "listViewXCP_AfterLabelEdit", list, new LabelEditEventArgs(index, "c.txt"));
+            Assert.NotNull(Root(form).SelectSingleNode("FOLDER/FILE[@NAME='c.txt']"));
+
+            Pump(() => list.Items.ContainsKey("c.txt"));
+            SelectListItem(form, "b.txt");
+            Handler(form, "removeToolStripMenuItem_Click", null);
+            Assert.Null(Root(form).SelectSingleNode("FOLDER/FILE[@NAME='b.txt']"));
+        }
+
+        [Fact]
+        public void PropertiesRenamesTheVolumeAndCancelKeepsIt()
+        {
+            MainForm form = StartMainForm();
+            AddFolder(form, MakeFolder("docs", "inner/b.txt"));
+            Select(form, "XCP Catalog\\docs\\inner");
+            Press("Cancel");
+            Handler(form, "treeViewPropertiestoolStripMenuItem_Click", null);
+            Assert.Equal("docs", Root(form).FirstChild.Attributes["NAME"].Value);
+
+            Answer(f =>
+            {
+                Get<TextBox>(f, "VolumeNametextBox").Text = "My Docs";
+                Click(f, "O K");
+            });
+            Handler(form, "treeViewPropertiestoolStripMenuItem_Click", null);
+            Assert.Equal("My Docs", Root(form).FirstChild.Attributes["NAME"].Value);
+            Assert.Equal("XCP Catalog\\My Docs\\inner", Tree(form).SelectedNode.FullPath);
+        }
+
+        [Fact]
+        public void UpdatePicksUpNewFilesOnTheVolumeFromTreeAndList()
+        {
+            MainForm form = StartMainForm();
+            string point = Volume("a.txt", "docs/c.txt");
+            AddVolume(form, point);
+            File.WriteAllText(Path.Combine(point, "new.txt"), "new");
+            Select(form, "XCP Catalog\\" + point);
+            RunUpdate(form, "treeViewUpdatetoolStripMenuItem_Click", null);
+            XmlNode volume = Root(form).FirstChild;
+            Assert.NotNull(volume.SelectSingleNode("FILE[@NAME='new.txt']"));
+
+            // a folder of the volume, from the list: the drive's name and the folder are joined as a path
+            File.WriteAllText(Path.Combine(point, "docs/new2.txt"), "new");
+            Select(form, "XCP Catalog\\" + point);
+            SelectListItem(form, "docs");
+            RunUpdate(form, "updateToolStripMenuItem_Click", null);
+            Assert.NotNull(volume.SelectSingleNode("FOLDER[@NAME='docs']/FILE[@NAME='new2.txt']"));
+            Assert.Equal(1, volume.SelectNodes("FOLDER[@NAME='docs']").Count);
+        }
+
+        [Fact]
+        public void ProgresstimerGivesTheIconBackToTheUpdatedNode()
+        {
+            MainForm form = StartMainForm();
+            AddFolder(form, MakeFolder("first", "a.txt"));
+            AddFolder(form, MakeFolder("second", "b.txt"));
+            Select(form, "XCP Catalog\\second");
+            TreeNode first = Tree(form).Nodes[0].Nodes[0], second = Tree(form).Nodes[0].Nodes[1];
+            int icon = second.ImageIndex;
+            RunUpdate(form, "treeViewUpdatetoolStripMenuItem_Click", null);
+
+            Assert.Equal(icon, second.ImageIndex);
+            Assert.Equal(icon, second.SelectedImageIndex);
+            Assert.Equal("", second.ToolTipText);
+            Assert.Equal(-1, Get<int>(form, "updatingNodeKey"));
+            Assert.Equal(icon, first.ImageIndex);
+        }
+
+        [Fact]
+        public void UpdateOfAFolderNoLongerOnDiskIsReported()
+        {
+            MainForm form = StartMainForm();
+            string dir = MakeFolder("gone", "a.txt");
+            AddFolder(form, dir);
+            Directory.Delete(dir, true);
+            Select(form, "XCP Catalog\\gone");
+            Handler(form, "treeViewUpdatetoolStripMenuItem_Click", null);
+            Assert.Contains(Seen, s => s.Contains("The location doesnot exists"));
+            Assert.NotNull(Root(form).SelectSingleNode("FOLDER/FILE[@NAME='a.txt']"));
+        }
+
+        [Fact]
+        public void CommentsOfATextFileAreItsFirstFiveLines()
+        {
+            MainForm form = StartMainForm();
+            string file = Path.Combine(Folder, "notes.txt");
+            File.WriteAllText(file, "1\n2\n3\n4\n5\n6\n7\n");
+            AddFile(form, file);
+            string comments = Root(form).FirstChild.Attributes["COMMENTS"].Value;
+            Assert.EndsWith("\n1\n2\n3\n4\n5\n", comments);
+        }
+    }
+}
