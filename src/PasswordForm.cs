@@ -60,6 +60,8 @@ namespace ExtremeCatalog
         private void Cancelbutton_Click(object sender, EventArgs e)
         {
             Application.Exit();
+            // this dialog runs before Application.Run, so no message loop ends on Exit alone
+            Environment.Exit(0);
         }
 
         private void PasstextBox_KeyDown(object sender, KeyEventArgs e)

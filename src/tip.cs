@@ -11,7 +11,7 @@ namespace ExtremeCatalog
         public bool tipOftheDay;
         private int tipIndex = 0;
         private string[] tips = new string[] {
-            "To add a volume to the catalog, press the Add button on the tool bar (or Add > Volume), select the drive and press OK.",
+            "To add a volume to the catalog, press Add Volume on the tool bar (or Add > Volume), select the drive and press OK.",
             "Press the Search button on the tool bar to find the files and folders of the open catalog by their names.",
             "Select a folder or file in the catalog tree and press F2 to rename it.",
             "Options > Preferences sets the view, the balloon tips, the deep scan, the include and exclude lists and the password.",

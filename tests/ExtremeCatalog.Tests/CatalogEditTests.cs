@@ -46,16 +46,9 @@ namespace ExtremeCatalog.Tests
             return dir;
         }
 
-        // Mono shows a common dialog through the same form each time, and the support answers a form once.
-        private static void Reopen()
-        {
-            ((System.Collections.Generic.HashSet<Form>)typeof(UiTest).GetField("answered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
-        }
-
         // Add > Folder, choosing this folder in the folder dialog.
         private static void AddFolder(MainForm form, string dir)
         {
-            Reopen();
             Get<FolderBrowserDialog>(form, "folderBrowserDialogXCP").SelectedPath = dir;
             Press("OK");
             Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "folderToolStripMenuItem"));
@@ -64,7 +57,6 @@ namespace ExtremeCatalog.Tests
         // Add > File, typing this file's path in the file dialog.
         private static void AddFile(MainForm form, string file)
         {
-            Reopen();
             Answer(f =>
             {
                 All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
@@ -119,8 +111,8 @@ namespace ExtremeCatalog.Tests
             for (int i = 0; i < 5; i++)
                 AddFile(form, Path.Combine(dir, "one.dat"));
             Seen.Clear();
-            AddFolder(form, dir);
-            AddFile(form, Path.Combine(dir, "one.dat"));
+            Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "folderToolStripMenuItem"));
+            Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "fileToolStripMenuItem1"));
 
             Assert.Equal(5, Root(form).ChildNodes.Count);
             Assert.Equal(2, Seen.Count);
@@ -145,7 +137,7 @@ namespace ExtremeCatalog.Tests
             Call(form, "treeViewXCP_KeyDown", Tree(form), new KeyEventArgs(Keys.Delete));
             Assert.Null(Root(form).SelectSingleNode("FOLDER/FOLDER"));
             Assert.Same(folder, Get<XmlNode>(form, "DeletedNode"));
-            Assert.Equal(0, Tree(form).Nodes[0].Nodes[0].Nodes.Count);
+            Assert.Empty(Tree(form).Nodes[0].Nodes[0].Nodes);
         }
 
         [Fact]

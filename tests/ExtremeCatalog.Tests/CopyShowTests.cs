@@ -70,6 +70,7 @@ namespace ExtremeCatalog.Tests
             using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("umount", point) { UseShellExecute = false }))
                 p.WaitForExit();
             Select("docs");
+            Seen.Clear();
             Press("OK");
             Handler(form, "copyToPhysicalVolumeToolStripMenuItem_Click", Get<object>(form, "treeViewCopyToHardDrivetoolStripMenuItem"));
             Assert.Contains("The location doesnot exists", Assert.Single(Seen));

@@ -121,8 +121,10 @@ namespace ExtremeCatalog.Tests
             Press("Yes");
             Press("OK");
             Handler(prefs, "SecurityMasterbutton_Click", null);
+            // the handler ends with Application.Exit: take the quit message it posts, which no message loop ends on here
+            Application.DoEvents();
             Assert.Contains(Seen, s => s.Contains("successfully set to its default state"));
-            Assert.True(new Preferences().deepScan);
+            Assert.True(Get<bool>(StartMainForm(), "DeepScan"));
             Assert.Equal("True", Setting("deepScan", "Value"));
         }
     }
