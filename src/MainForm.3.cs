@@ -54,10 +54,10 @@ namespace ExtremeCatalog
                         // The name used for list matching is the last segment of item.Path.
                         // Example: "C:\Music\Song.mp3" gives "Song.mp3". item.Name is the shell's
                         // display name and can differ from it, for instance with the extension
-                        // hidden. A path without a backslash is matched whole.
-                        if (item.Path.Contains("\\"))
+                        // hidden. A path without a separator is matched whole.
+                        if (item.Path.Contains(Path.DirectorySeparatorChar.ToString()))
                         {
-                            tempString = item.Path.Substring(item.Path.LastIndexOf("\\") + 1);
+                            tempString = item.Path.Substring(item.Path.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                         }
                         else
                         {
@@ -241,9 +241,9 @@ namespace ExtremeCatalog
 						    long tempsize = 0;
                             bool tempbool = false;
                             string tempString;
-                            if (item.Path.Contains("\\"))
+                            if (item.Path.Contains(Path.DirectorySeparatorChar.ToString()))
                             {
-                                tempString = item.Path.Substring(item.Path.LastIndexOf("\\") + 1);
+                                tempString = item.Path.Substring(item.Path.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                             }
                             else
                             {

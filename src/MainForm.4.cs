@@ -755,9 +755,7 @@ namespace ExtremeCatalog
             foreach (XmlNode itemNode in RootXMLNodes.ChildNodes)
             {
                 int icon = returnIconByType(itemNode);
-                TreeNode itemTreeNode = new TreeNode(itemNode.Attributes["NAME"].Value, icon, icon);
-                RootTreeNode.Nodes.Add(itemTreeNode);
-                addFolderTreeNodes(itemNode, itemTreeNode);
+                addFolderTreeNodes(itemNode, RootTreeNode.Nodes.Add(itemNode.Attributes["NAME"].Value, itemNode.Attributes["NAME"].Value, icon, icon));
             }
             RootTreeNode.Expand();
             treeViewXCP.EndUpdate();
@@ -768,18 +766,10 @@ namespace ExtremeCatalog
             {
                 foreach (string name in CurrentPath.Substring(CurrentPath.IndexOf("\\") + 1).Split('\\'))
                 {
-                    TreeNode childNode = null;
-                    foreach (TreeNode node in selectNode.Nodes)
-                    {
-                        if (node.Text == name)
-                        {
-                            childNode = node;
-                            break;
-                        }
-                    }
-                    if (childNode == null)
+                    // the nodes are keyed by their NAME
+                    if (selectNode.Nodes[name] == null)
                         break;
-                    selectNode = childNode;
+                    selectNode = selectNode.Nodes[name];
                 }
             }
             treeViewXCP.SelectedNode = selectNode;
@@ -793,9 +783,7 @@ namespace ExtremeCatalog
                 if (childNode.Name == "FOLDER")
                 {
                     int icon = ReturnIconByExtension("File Folder");
-                    TreeNode childTreeNode = new TreeNode(childNode.Attributes["NAME"].Value, icon, icon);
-                    parentTreeNode.Nodes.Add(childTreeNode);
-                    addFolderTreeNodes(childNode, childTreeNode);
+                    addFolderTreeNodes(childNode, parentTreeNode.Nodes.Add(childNode.Attributes["NAME"].Value, childNode.Attributes["NAME"].Value, icon, icon));
                 }
             }
         }
