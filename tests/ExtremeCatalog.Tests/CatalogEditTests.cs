@@ -252,5 +252,27 @@ namespace ExtremeCatalog.Tests
             string comments = Root(form).FirstChild.Attributes["COMMENTS"].Value;
             Assert.EndsWith("\n1\n2\n3\n4\n5\n", comments);
         }
-    }
+
+        [Fact]
+        public void TheExcludeListDropsWholeNamesAndTheIgnoreBoxesFilterInBothScans()
+        {
+            MainForm form = StartMainForm();
+            Preferences settings = Get<Preferences>(form, "newCatalogSettings");
+            settings.excludeListEnableDisable = true;
+            settings.excludeList = new string[] { "SKIP" };
+            settings.ignoreZeroSizedFiles = true;
+            foreach (bool deep in new bool[] { true, false })
+            {
+                Set(form, "DeepScan", deep);
+                string point = Volume("skip/a.txt", "skipped.txt");
+                File.WriteAllText(Path.Combine(point, "empty.txt"), "");
+                AddVolume(form, point);
+
+                XmlNode volume = Root(form).LastChild;
+                Assert.Null(volume.SelectSingleNode("FOLDER[@NAME='skip']"));
+                Assert.NotNull(volume.SelectSingleNode("FILE[@NAME='skipped.txt']"));
+                Assert.Null(volume.SelectSingleNode("FILE[@NAME='empty.txt']"));
+            }
+        }
+}
 }
