@@ -1473,24 +1473,12 @@ namespace ExtremeCatalog
                     }
                 }
             }
-            if (!SAVED)
+            // Saving cancels this close, so the window stays open and the user has to close it
+            // again after saving. Cancel keeps the window open. No closes without saving.
+            if (!askSaveCatalog())
             {
-                DialogSave = new saveDialog();
-                DialogSave.ShowDialog();
-                if (DialogSave.result == DialogResult.Yes)
-                {
-                    // Saving cancels this close, so the window stays open and the user has to
-                    // close it again after saving.
-                    e.Cancel = true;
-                    saveCatalog();
-                    return;
-                }
-                else if (DialogSave.result == DialogResult.Cancel)
-                {
-                    // Cancel keeps the window open. No falls through and closes without saving.
-                    e.Cancel = true;
-                    return;
-                }
+                e.Cancel = true;
+                return;
             }
             // Now Delete the temperory database xml name, which was used for the same purpose
             if (File.Exists(newCatalogSettings.databasePathDefault))
@@ -1499,7 +1487,7 @@ namespace ExtremeCatalog
             notifyIconXCP.Visible = false;
         }
 
-        // Asks to save an unsaved catalog as FormClosing does; false when the catalog must stay
+        // Asks to save an unsaved catalog (closing, New, Open, Close); false when the catalog must stay
         private bool askSaveCatalog()
         {
             if (!SAVED)
@@ -1508,7 +1496,7 @@ namespace ExtremeCatalog
                 DialogSave.ShowDialog();
                 if (DialogSave.result == DialogResult.Yes)
                 {
-                    // as on closing, saving keeps the catalog open
+                    // saving keeps the catalog open
                     saveCatalog();
                     return false;
                 }
