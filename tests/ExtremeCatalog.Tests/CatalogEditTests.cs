@@ -46,16 +46,9 @@ namespace ExtremeCatalog.Tests
             return dir;
         }
 
-        // Mono shows a common dialog again through the same form, with no tick of the support's timer between.
-        private static void Reopen()
-        {
-            ((System.Collections.Generic.HashSet<Form>)typeof(UiTest).GetField("answered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
-        }
-
         // Add > Folder, choosing this folder in the folder dialog.
         private static void AddFolder(MainForm form, string dir)
         {
-            Reopen();
             Get<FolderBrowserDialog>(form, "folderBrowserDialogXCP").SelectedPath = dir;
             Press("OK");
             Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "folderToolStripMenuItem"));
@@ -64,7 +57,6 @@ namespace ExtremeCatalog.Tests
         // Add > File, typing this file's path in the file dialog.
         private static void AddFile(MainForm form, string file)
         {
-            Reopen();
             Answer(f =>
             {
                 All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
