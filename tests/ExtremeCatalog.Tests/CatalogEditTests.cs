@@ -14,21 +14,6 @@ namespace ExtremeCatalog.Tests
             return Get<XmlNode>(form, "RootXMLNodes");
         }
 
-        private static TreeView Tree(MainForm form)
-        {
-            return Get<TreeView>(form, "treeViewXCP");
-        }
-
-        // Selects the tree node at this path (catalog name first) as a click does, and waits for the list.
-        private static void Select(MainForm form, string path)
-        {
-            TreeNode node = Tree(form).Nodes[0];
-            foreach (string name in path.Split('\\').Skip(1))
-                node = node.Nodes.Cast<TreeNode>().First(n => n.Text == name);
-            Tree(form).SelectedNode = node;
-            Pump(() => Get<string>(form, "CurrentPath") == path && !Get<Timer>(form, "timerTreeviewAfterSelect").Enabled);
-        }
-
         private static void SelectListItem(MainForm form, string name)
         {
             Get<ListView>(form, "listViewXCP").Items[name].Selected = true;

@@ -8,24 +8,9 @@ namespace ExtremeCatalog.Tests
     /// <summary>The main window's own jobs: new catalog, tree and list, sorting, views, panels, menus.</summary>
     public class MainWindowTests : UiTest
     {
-        private static TreeView Tree(MainForm form)
-        {
-            return Get<TreeView>(form, "treeViewXCP");
-        }
-
         private static ListView List(MainForm form)
         {
             return Get<ListView>(form, "listViewXCP");
-        }
-
-        // Selects the tree node at this path (catalog name first) as a click does, and waits for the list.
-        private static void Select(MainForm form, string path)
-        {
-            TreeNode node = Tree(form).Nodes[0];
-            foreach (string name in path.Split('\\').Skip(1))
-                node = node.Nodes.Cast<TreeNode>().First(n => n.Text == name);
-            Tree(form).SelectedNode = node;
-            Pump(() => Get<string>(form, "CurrentPath") == path);
         }
 
         private static string[] Names(ListView list)
