@@ -1028,8 +1028,7 @@ namespace ExtremeCatalog
         }
 
         /// <summary>
-        /// Runs on mergeThread, not the UI thread, yet it touches controls and shows dialogs
-        /// directly.
+        /// Runs on mergeThread, not the UI thread; the Add Volume dialog is shown on the UI thread.
         /// </summary>
         public void addVolume()
         {
@@ -1054,8 +1053,14 @@ namespace ExtremeCatalog
                 }
             }
 
-            AddDrive adddriveF = new AddDrive();
-            adddriveF.ShowDialog();
+            // Mono's X11 driver is not safe when two threads draw, so AddDrive and its messages run
+            // on the UI thread.
+            AddDrive adddriveF = null;
+            Invoke((MethodInvoker)delegate
+            {
+                adddriveF = new AddDrive();
+                adddriveF.ShowDialog();
+            });
             // A null SelectedDrive means the dialog was cancelled, so nothing is written and SAVED
             // stays unchanged.
             if (adddriveF.SelectedDrive != null)

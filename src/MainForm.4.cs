@@ -1119,8 +1119,10 @@ namespace ExtremeCatalog
                                                         "\n\nPress Yes to terminate.", "Xcp Warning Message", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2))
                 {
                     // The Abort call is made only after the user confirms, with No as the default
-                    // button. Changes made by the task are discarded.
+                    // button. Changes made by the task are discarded, and Progresstimer ends it as a
+                    // stopped run, not a completed one.
                     mergeThread.Abort();
+                    successStart = false;
                 }
             }
         }

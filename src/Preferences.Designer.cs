@@ -206,6 +206,8 @@ namespace ExtremeCatalog {
                     System.IO.File.Delete(settingsPath);
                 System.Windows.Forms.MessageBox.Show("Your XCP software is successfully set to its default state. \nPress OK to continue.", "Xcp Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk, System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 System.Windows.Forms.Application.Exit();
+                // Mono's Exit inside this modal dialog does not end Application.Run, so the process is ended here
+                System.Environment.Exit(0);
             }
         }
 

@@ -105,6 +105,31 @@ namespace ExtremeCatalog.Tests
         }
 
         [Fact]
+        public void TerminateTaskStopsTheScanAddsNothingAndLeavesTheBarEmpty()
+        {
+            MainForm form = StartMainForm();
+            string point = Volume();
+            // large images, whose thumbnails keep the scan busy long enough to terminate it
+            string image = Path.Combine(Folder, "image.png");
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(2000, 2000))
+                bitmap.Save(image, System.Drawing.Imaging.ImageFormat.Png);
+            for (int i = 0; i < 200; i++)
+                File.Copy(image, Path.Combine(point, "image" + i + ".png"));
+            ChooseVolume(point);
+            Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "volumeToolStripMenuItem"));
+            Button terminate = Get<Button>(form, "mergeTerminateButton");
+            Pump(() => terminate.Visible);
+
+            Press("Yes");
+            Handler(form, "mergeTerminateButton_Click", terminate);
+            Pump(() => !Get<Timer>(form, "Progresstimer").Enabled);
+            Assert.Contains(Seen, s => s.Contains("Are you sure to terminate the running task"));
+            Assert.Equal(0, Root(form).ChildNodes.Count);
+            // a completed task fills the bar and shows "All tasks finished"; a terminated one leaves it empty
+            Assert.Equal(0, Get<ToolStripProgressBar>(form, "toolStripProgressBarXCP").Value);
+        }
+
+        [Fact]
         public void TreeRenameAndDeleteChangeTheCatalog()
         {
             MainForm form = StartMainForm();

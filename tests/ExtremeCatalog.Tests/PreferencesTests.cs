@@ -1,4 +1,6 @@
+using System.Diagnostics;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using ExtremeCatalog;
@@ -110,20 +112,68 @@ namespace ExtremeCatalog.Tests
             Assert.False(prefs.registeredUser);
         }
 
-        [Fact]
-        public void MasterResetGivesTheDefaultsAtTheNextStart()
+        /// <summary>Runs xdotool, which drives the program started as its own process, and answers what it prints.</summary>
+        private static string Xdotool(string args)
         {
-            Preferences prefs = Prefs(StartMainForm());
+            using (Process p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return output.Trim();
+            }
+        }
+
+        /// <summary>
+        /// Waits (at most 20 seconds) for the program's window with this title and moves the pointer onto it, so that
+        /// keys reach the program.
+        /// </summary>
+        private static string Window(Process program, string title)
+        {
+            string id = "";
+            for (int i = 0; i < 100 && id == ""; i++, Thread.Sleep(200))
+                id = Xdotool("search --onlyvisible --pid " + program.Id + " --name \"^" + title + "$\"");
+            Assert.True(id != "", title + " is not shown");
+            // a window is mapped before the program has drawn it and given it the focus
+            Thread.Sleep(500);
+            Xdotool("mousemove --window " + id + " 100 100");
+            return id;
+        }
+
+        [Fact]
+        public void MasterResetEndsTheProgramAndTheNextStartHasTheDefaults()
+        {
+            Preferences prefs = new Preferences();
             prefs.setDeepScan(false);
             Click(prefs, "AppearanceOKbutton_Click", "AppearanceApplybutton");
             Assert.Equal("False", Setting("deepScan", "Value"));
 
-            Press("Yes");
-            Press("OK");
-            Handler(prefs, "SecurityMasterbutton_Click", null);
-            // the handler ends with Application.Exit: take the quit message it posts, which no message loop ends on here
-            Application.DoEvents();
-            Assert.Contains(Seen, s => s.Contains("successfully set to its default state"));
+            // Master Reset ends the process, so the program runs as its own process here, as the README starts it.
+            Process program = Process.Start(new ProcessStartInfo("mono", "\"" + typeof(MainForm).Assembly.Location + "\"") { UseShellExecute = false, WorkingDirectory = Folder });
+            try
+            {
+                Window(program, "Tip of the Day");
+                Xdotool("key Escape");
+                Window(program, "Extreme Catalog Pro");
+                Xdotool("key alt+o p");
+                // the sidebar's General, then Security, then Master Reset
+                string preferences = Window(program, "Preferences");
+                foreach (string point in new[] { "90 30", "90 125", "262 264" })
+                {
+                    Xdotool("mousemove --window " + preferences + " " + point + " click 1");
+                    Thread.Sleep(500);
+                }
+                Window(program, "Xcp Warning Message");
+                Xdotool("key y");
+                Window(program, "Xcp Message");
+                Xdotool("key Return");
+                Assert.True(program.WaitForExit(20000), "the program still runs after Master Reset");
+            }
+            finally
+            {
+                if (!program.HasExited)
+                    program.Kill();
+            }
+            Assert.False(System.IO.File.Exists(System.IO.Path.Combine(Folder, "settingsXCP.xml")));
             Assert.True(Get<bool>(StartMainForm(), "DeepScan"));
             Assert.Equal("True", Setting("deepScan", "Value"));
         }

@@ -19,7 +19,7 @@ namespace ExtremeCatalog.Tests
             string a = Path.Combine(point, "a.txt");
             File.SetAttributes(a, FileAttributes.ReadOnly);
 
-            AddVolume(form, point, true);
+            AddVolume(form, point);
 
             XmlNode volume = Get<XmlNode>(form, "RootXMLNodes").LastChild;
             XmlNode file = volume.SelectSingleNode("FILE[@NAME='a.txt']");
