@@ -25,6 +25,8 @@ namespace ExtremeCatalog
                     DriveSelectcomboBox.Items.Add(name + " (" + d.Name + ")");
                 }
                 catch (Exception Excp){
+                    // a drive that is not ready (an empty tray) has no label, but is listed
+                    DriveSelectcomboBox.Items.Add("Local Disk (" + d.Name + ")");
                 }
             }
         }
@@ -47,6 +49,7 @@ namespace ExtremeCatalog
                     case DriveType.CDRom:
                         DriveSymbolpictureBox.Image = ExtremeCatalog.Properties.Resources.cdDrivesmall;
                         break;
+                    default:
                     case DriveType.Unknown:
                         DriveSymbolpictureBox.Image = ExtremeCatalog.Properties.Resources.cd;
                         break;
@@ -149,14 +152,13 @@ namespace ExtremeCatalog
                     DriveInfo SelectedDrive = new DriveInfo(driveName);
                     if (SelectedDrive.IsReady)
                     {
-                        this.SelectedDrive=DriveSelectcomboBox.SelectedItem.ToString();
+                        this.SelectedDrive = driveName;
                         this.Close();
                     }
                     else
                     {
                         MessageBox.Show("The Drive you selected is not ready to be operated. \nPlease try again.", "Xcp Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                     }
-                    this.SelectedDrive = driveName;
                 }
                 else 
                 {

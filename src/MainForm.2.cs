@@ -397,7 +397,8 @@ namespace ExtremeCatalog
             listViewXCP.Items.Clear();
             GenerallistView.Items.Clear();
             ThumbnailpictureBox.Image = null;
-            CommentsRichTextBox.Text = "Open a catalog to proceed";
+            // a catalog is open now: no item is selected, so there are no comments to show
+            CommentsRichTextBox.Text = " ";
         }
 
         private void disableCatalog()
@@ -602,6 +603,7 @@ namespace ExtremeCatalog
             }
             MemoryStream ms = new MemoryStream();
             thisIcon.Save(ms);
+            DestroyIcon(iconPtr);
             byte[] imageBytes = ms.ToArray();
             return Convert.ToBase64String(imageBytes);
         }
@@ -666,6 +668,9 @@ namespace ExtremeCatalog
                         }
                         MemoryStream ms = new MemoryStream();
                         thumb.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                        // the image keeps its file open until it is disposed
+                        thumb.Dispose();
+                        image.Dispose();
                         byte[] imageBytes = ms.ToArray();
                         return Convert.ToBase64String(imageBytes);
                     }
@@ -688,6 +693,9 @@ namespace ExtremeCatalog
                         }
                         MemoryStream ms = new MemoryStream();
                         thumb.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                        // the image keeps its file open until it is disposed
+                        thumb.Dispose();
+                        image.Dispose();
                         byte[] imageBytes = ms.ToArray();
                         return Convert.ToBase64String(imageBytes);
                     }
@@ -1038,12 +1046,17 @@ namespace ExtremeCatalog
             {
                 try
                 {
-                    if (treeViewXCP.Nodes[0].Nodes.Count >= 5)
+                    // the catalog's items, not the tree's nodes: this thread does not read the controls
+                    if (RootXMLNodes.ChildNodes.Count >= 5)
                     {
-                        MessageBox.Show("Please Register to add more than 5 Items in the catalog " +
-                            "\nPlease go to :  Options -> Preferences -> Registration  section to register this product." +
-                            "\nYour registration information will be kept confidential for security purpose.", "Xcp Registration Message", MessageBoxButtons.OK,
-                     MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                        // shown on the UI thread, as the Add Volume dialog below
+                        Invoke((MethodInvoker)delegate
+                        {
+                            MessageBox.Show("Please Register to add more than 5 Items in the catalog " +
+                                "\nPlease go to :  Options -> Preferences -> Registration  section to register this product." +
+                                "\nYour registration information will be kept confidential for security purpose.", "Xcp Registration Message", MessageBoxButtons.OK,
+                         MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                        });
                         return;
                     }
                 }

@@ -1036,6 +1036,9 @@ namespace ExtremeCatalog
                     FileInfo[] children = mydirectoryinfo.GetFiles();
                     foreach (FileInfo child in children)
                     {
+                        // One failing file is skipped, as in the deep scan, and the loop goes on.
+                        try
+                        {
                         bool tempbool = false;
                         foreach (string s in newCatalogSettings.includeList)
                         {
@@ -1095,6 +1098,8 @@ namespace ExtremeCatalog
                             sz += child.Length;
                             progressCurrentSize += child.Length;
                         }
+                        }
+                        catch (Exception) { }
                     }
                 }
                 catch (Exception e) { }
@@ -1487,6 +1492,9 @@ namespace ExtremeCatalog
                     FileInfo[] children = mydirectoryinfo.GetFiles();
                     foreach (FileInfo child in children)
                     {
+                        // One failing file is skipped, as in the deep scan, and the loop goes on.
+                        try
+                        {
                         bool tempbool = false;
                         foreach (string s in newCatalogSettings.excludeList)
                         {
@@ -1503,8 +1511,7 @@ namespace ExtremeCatalog
 
                             // Version data is read for every non-excluded file before the
                             // zero-size and hidden tests, so files those tests drop are read too.
-                            // If the read throws, the shared try ends the loop, and the remaining
-                            // files in this directory are neither written nor counted.
+                            // If the read throws, this file alone is skipped.
                             FileVersionInfo myfileversion = FileVersionInfo.GetVersionInfo(child.FullName);
 
 
@@ -1681,6 +1688,8 @@ namespace ExtremeCatalog
                                 newchild.AppendChild(myf);
                             }
                         }
+                        }
+                        catch (Exception) { }
                     }
                 }
                 catch (Exception e) { }
@@ -1748,8 +1757,9 @@ namespace ExtremeCatalog
                     FileInfo[] children = mydirectoryinfo.GetFiles();
                     foreach (FileInfo child in children)
                     {
-                        // If reading version data throws for one file, the shared try ends the
-                        // loop, and the remaining files here are neither written nor counted.
+                        // One failing file is skipped, as in the deep scan, and the loop goes on.
+                        try
+                        {
                         FileVersionInfo myfileversion = FileVersionInfo.GetVersionInfo(child.FullName);
                         System.Xml.XmlElement myf = fileDoc.CreateElement("FILE");
                         myf.SetAttribute("NAME", child.Name);
@@ -1788,6 +1798,8 @@ namespace ExtremeCatalog
                         progressCurrentSize += child.Length;
 
                         newchild.AppendChild(myf);
+                        }
+                        catch (Exception) { }
                     }
                 }
                 catch (Exception e) { }

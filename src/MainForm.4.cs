@@ -105,10 +105,8 @@ namespace ExtremeCatalog
                 propertDialog.ShowDialog();
                 if (propertDialog.IsEdited)
                 {
-                    // Only the volume segment of the path is renamed. Replace affects every
-                    // occurrence of the old text, so a folder with the same name is changed as
-                    // well.
-                    CurrentPath = CurrentPath.Replace(drivePath, propertDialog.driveNode.Attributes["NAME"].Value);
+                    // Only the volume segment of the path, the one after the catalogue name, is renamed.
+                    CurrentPath = CurrentPath.Remove(CurrentPath.IndexOf("\\") + 1, drivePath.Length).Insert(CurrentPath.IndexOf("\\") + 1, propertDialog.driveNode.Attributes["NAME"].Value);
                     SAVED = false;
                     // Instead of manually change all the properties of the node, Refereshing all the catalogs again be the better idea
                     RefreshCatalog();
@@ -129,9 +127,9 @@ namespace ExtremeCatalog
                 if (printName != null && printName != "")
                 {
                     // Checking for filename, Validations are only for file names
-                    ASCIIEncoding asc = new ASCIIEncoding();
-                    // Each character is encoded on its own, and only its first byte is compared
-                    // against the list below.
+                    // UTF-8, so a letter outside ASCII is not read as '?': each character is encoded
+                    // on its own, and only its first byte is compared against the list below.
+                    UTF8Encoding asc = new UTF8Encoding();
                     char[] chars = e.Label.ToCharArray();
                     byte[] invalidAscii = new Byte[] { 92, 47, 58, 42, 63, 34, 60, 62, 124 };
                     for (int i = 0; i < chars.Length; i++)
@@ -169,9 +167,9 @@ namespace ExtremeCatalog
                         }
                     }
                     SAVED = false;
-                    // CurrentPath still holds the old label and must follow the rename. Every
-                    // occurrence of the old text in the path is replaced.
-                    CurrentPath = CurrentPath.Replace(e.Node.Text, e.Label);
+                    // CurrentPath still holds the old label and must follow the rename. Only its
+                    // last part, the old label, is replaced.
+                    CurrentPath = CurrentPath.Remove(CurrentPath.Length - e.Node.Text.Length) + e.Label;
                     CurrentTreeNode = e.Node;
                     treeViewXCP.SelectedNode = e.Node;
                 }
@@ -285,8 +283,9 @@ namespace ExtremeCatalog
                 propertDialog.ShowDialog();
                 if (propertDialog.IsEdited)
                 {
-                    // As for the tree, the volume's old name in CurrentPath follows the new one.
-                    CurrentPath = CurrentPath.Replace(drivePath, propertDialog.driveNode.Attributes["NAME"].Value);
+                    // As for the tree, the volume's old name in CurrentPath (where it is below the catalogue) follows the new one.
+                    if (CurrentPath.Contains("\\"))
+                        CurrentPath = CurrentPath.Remove(CurrentPath.IndexOf("\\") + 1, drivePath.Length).Insert(CurrentPath.IndexOf("\\") + 1, propertDialog.driveNode.Attributes["NAME"].Value);
                     SAVED = false;
                     RefreshCatalog();
                 }
@@ -304,8 +303,7 @@ namespace ExtremeCatalog
                     e.CancelEdit = true;
                     return;
                 }
-                // As there, the label is taken as ASCII, where a character outside it reads as '?'.
-                if (Encoding.ASCII.GetString(Encoding.ASCII.GetBytes(e.Label)).IndexOfAny(new char[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' }) >= 0)
+                if (e.Label.IndexOfAny(new char[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' }) >= 0)
                 {
                     e.CancelEdit = true;
                     MessageBox.Show("A file name cannot contain any of the following characters:\n" +
@@ -458,11 +456,11 @@ namespace ExtremeCatalog
                                 }
                                 int count = 0;
                                 String path = null;
+                                bool notReady = false;
                                 foreach (DriveInfo d in DriveInfo.GetDrives())
                                 {
                                     // Every fixed drive is visited until one matches. A drive that
-                                    // is not ready stops the whole update, even if a later drive
-                                    // would match.
+                                    // is not ready is passed over, as a later drive may match.
                                     if (d.DriveType == System.IO.DriveType.Fixed)
                                     {
                                         if (d.IsReady)
@@ -495,10 +493,15 @@ namespace ExtremeCatalog
                                         }
                                         else
                                         {
-                                            MessageBox.Show("The Hard Drive is not ready now. Please try again.", "Xcp Warning Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                            return;
+                                            notReady = true;
                                         }
                                     }
+                                }
+
+                                if (count == 0 && notReady)
+                                {
+                                    MessageBox.Show("The Hard Drive is not ready now. Please try again.", "Xcp Warning Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    return;
                                 }
 
                                 // Because of the breaks above, count is either 0 or 1 in this
@@ -538,6 +541,11 @@ namespace ExtremeCatalog
                                 }
                                 int count = 0;
                                 String path = null;
+                                // Drives whose serial does not match are offered only when no drive
+                                // matches, and a drive that is not ready is passed over.
+                                int unmatched = 0;
+                                String unmatchedPath = null;
+                                bool notReady = false;
                                 foreach (DriveInfo d in DriveInfo.GetDrives())
                                 {
                                     if (d.DriveType == System.IO.DriveType.Removable)
@@ -553,19 +561,10 @@ namespace ExtremeCatalog
                                                     path = d.Name;
                                                     break;
                                                 }
-                                                else if (DialogResult.Yes == MessageBox.Show("The serial number of the current volume doesnot match with previous serial number. You may have inserted the wrong Volume. " +
-                                                                          "\nDo you wish to continue with the unmatched Volume.", "Xcp Warning Message", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2))
-                                                {
-                                                    // An accepted mismatch continues scanning, so a
-                                                    // later removable drive may also add to count and
-                                                    // reach the more-than-one message.
-                                                    count++;
-                                                    path = d.Name;
-                                                    continue;
-                                                }
                                                 else
                                                 {
-                                                    return;
+                                                    unmatched++;
+                                                    unmatchedPath = d.Name;
                                                 }
 
                                             }
@@ -586,10 +585,30 @@ namespace ExtremeCatalog
                                         }
                                         else
                                         {
-                                            MessageBox.Show("The Removable Drive is not ready now. Please try again.", "Xcp Warning Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                            return;
+                                            notReady = true;
                                         }
                                     }
+                                }
+
+                                if (count == 0 && unmatched > 0)
+                                {
+                                    // An accepted mismatch counts every unmatched drive, so two of
+                                    // them reach the more-than-one message.
+                                    if (DialogResult.Yes == MessageBox.Show("The serial number of the current volume doesnot match with previous serial number. You may have inserted the wrong Volume. " +
+                                                                          "\nDo you wish to continue with the unmatched Volume.", "Xcp Warning Message", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2))
+                                    {
+                                        count = unmatched;
+                                        path = unmatchedPath;
+                                    }
+                                    else
+                                    {
+                                        return;
+                                    }
+                                }
+                                else if (count == 0 && notReady)
+                                {
+                                    MessageBox.Show("The Removable Drive is not ready now. Please try again.", "Xcp Warning Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    return;
                                 }
 
                                 if (count == 0)
@@ -978,6 +997,7 @@ namespace ExtremeCatalog
         {
             aboutUs about = new aboutUs();
             about.ShowDialog();
+            about.Dispose();
         }
 
         // Status bar update operations
@@ -1093,7 +1113,8 @@ namespace ExtremeCatalog
             {
                 if (toolStripProgressBarXCP.Style != ProgressBarStyle.Marquee)
                 {
-                    double a = ((double)progressCurrentSize / (double)progressTotalSize) * 100.0;
+                    // no total yet (an update that has not set it) reads as 0 %
+                    double a = progressTotalSize > 0 ? ((double)progressCurrentSize / (double)progressTotalSize) * 100.0 : 0;
                     notifyIconXCP.Icon = ExtremeCatalog.Properties.Resources.logoSmallRed;
                     notifyIconXCP.ShowBalloonTip(5000, "Extreme Catalog Pro", "Progress: " + ((int)a).ToString() + " %", ToolTipIcon.Info);
                 }
@@ -1563,10 +1584,9 @@ namespace ExtremeCatalog
         // Override onpaint to change the gradient
         protected override void OnPaint(PaintEventArgs e)
         {
-            // The gradient rectangle uses the form's screen position, not client coordinates, so
-            // it moves when the window moves.
+            // The gradient rectangle is in client coordinates, from the form's own corner.
             LinearGradientBrush linGrBrush = new LinearGradientBrush(
-              new Rectangle(this.Left, this.Top, this.Width, this.Height),
+              new Rectangle(0, 0, this.Width, this.Height),
               Color.Firebrick,
               Color.SpringGreen,
               LinearGradientMode.Horizontal);
@@ -1575,7 +1595,8 @@ namespace ExtremeCatalog
             // using the LinearGradientBrush.
 
             e.Graphics.FillRectangle(linGrBrush,
-                new Rectangle(this.Left, this.Top, this.Width, this.Height));
+                new Rectangle(0, 0, this.Width, this.Height));
+            linGrBrush.Dispose();
             base.OnPaint(e);
         }
 

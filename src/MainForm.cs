@@ -1405,12 +1405,16 @@ namespace ExtremeCatalog
 
         #region WinMM ExtractIcon declaration
         /// <summary>
-        /// ExtractIcon is declared here with the Cdecl convention, while Win32 shell exports use
-        /// stdcall. Any caller relies on this declaration exactly as written, so check the
-        /// convention before adding call sites.
+        /// ExtractIcon takes the platform's convention (stdcall for the Win32 shell exports).
         /// </summary>
-        [DllImport("shell32.dll", EntryPoint = "ExtractIcon", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("shell32.dll", EntryPoint = "ExtractIcon")]
         static extern IntPtr ExtractIcon(IntPtr hIcon, string lpszExeFileName, int nIconIndex);
+
+        /// <summary>
+        /// Frees an icon handle that ExtractIcon made; Icon.FromHandle does not own it.
+        /// </summary>
+        [DllImport("user32.dll")]
+        static extern bool DestroyIcon(IntPtr hIcon);
 
         /// <summary>
         /// ExactSpelling with CharSet.Ansi binds to the ANSI entry point mciSendStringA by its

@@ -16,13 +16,13 @@ namespace ExtremeCatalog {
                     InputBox inputBox = new InputBox();
                     inputBox.showInputBox(null, SelectedItem);
                     if (inputBox.InputDialogResult == System.Windows.Forms.DialogResult.OK) {
-                        ExcludeListlistBox.Items.Remove(SelectedItem);
+                        ExcludeListlistBox.Items.RemoveAt(SelectedIndex);
                         ExcludeListlistBox.Items.Insert(SelectedIndex, inputBox.returnData.ToUpper());
                     }
                 }
             }
-            else if (sender.Equals(ExcludeListRemovebutton)) {
-                ExcludeListlistBox.Items.Remove(ExcludeListlistBox.SelectedItem);
+            else if (sender.Equals(ExcludeListRemovebutton) && ExcludeListlistBox.SelectedIndex >= 0) {
+                ExcludeListlistBox.Items.RemoveAt(ExcludeListlistBox.SelectedIndex);
             }
         }
 
@@ -50,14 +50,14 @@ namespace ExtremeCatalog {
                 }
             }
             if (sender.Equals(AppearanceViewlistShowbutton)) {
-                if (AppearanceViewlistcheckedListBox.SelectedIndex >= 0 & AppearanceViewlistcheckedListBox.GetItemChecked(AppearanceViewlistcheckedListBox.SelectedIndex) == false) {
+                if (AppearanceViewlistcheckedListBox.SelectedIndex >= 0 && AppearanceViewlistcheckedListBox.GetItemChecked(AppearanceViewlistcheckedListBox.SelectedIndex) == false) {
                     AppearanceViewlistcheckedListBox.SetItemChecked(AppearanceViewlistcheckedListBox.SelectedIndex, true);
                     AppearanceViewlistShowbutton.Enabled = false;
                     AppearanceViewlistHidebutton.Enabled = true;
                 }
             }
             if (sender.Equals(AppearanceViewlistHidebutton)) {
-                if (AppearanceViewlistcheckedListBox.SelectedIndex >= 0 & AppearanceViewlistcheckedListBox.GetItemChecked(AppearanceViewlistcheckedListBox.SelectedIndex)) {
+                if (AppearanceViewlistcheckedListBox.SelectedIndex >= 0 && AppearanceViewlistcheckedListBox.GetItemChecked(AppearanceViewlistcheckedListBox.SelectedIndex)) {
                     AppearanceViewlistcheckedListBox.SetItemChecked(AppearanceViewlistcheckedListBox.SelectedIndex, false);
                     AppearanceViewlistShowbutton.Enabled = true;
                     AppearanceViewlistHidebutton.Enabled = false;
@@ -247,6 +247,8 @@ namespace ExtremeCatalog {
                     IncludeListpictureBox.Enabled = true;
                     IncludeListRemovebutton.Enabled = true;
                     ExcludeListcheckBox.Checked = false;
+                    // setting Checked raises no Click, so the exclude list's controls are disabled here
+                    ExcludeListcheckBox_Click(ExcludeListcheckBox, e);
                     this.includeListEnableDisable = true;
                     this.excludeListEnableDisable = false;
                     writeToFile();
@@ -286,6 +288,8 @@ namespace ExtremeCatalog {
                     ExcludeListRemovebutton.Enabled = true;
                     ExcludelistZerofilescheckBox.Enabled = true;
                     IncludeListcheckBox.Checked = false;
+                    // setting Checked raises no Click, so the include list's controls are disabled here
+                    IncludeListcheckBox_Click(IncludeListcheckBox, e);
                     this.includeListEnableDisable = false;
                     this.excludeListEnableDisable = true;
                     writeToFile();

@@ -1050,17 +1050,17 @@ namespace ExtremeCatalog
                 TextFileslistBox.Items.Add(TextFilesTextBox.Text.ToUpper());
                 TextFilesTextBox.Text = null;
             }
-            if (sender.Equals(TextFilesDeletebutton))
-                TextFileslistBox.Items.Remove(TextFileslistBox.SelectedItem);
+            if (sender.Equals(TextFilesDeletebutton) && TextFileslistBox.SelectedIndex >= 0)
+                TextFileslistBox.Items.RemoveAt(TextFileslistBox.SelectedIndex);
             // Moving up requires a selection that is not already at the top. The selection follows
             // the item, so repeated clicks keep moving the same entry.
             if (sender.Equals(TextFilesUpbutton) && TextFileslistBox.SelectedIndex > 0)
             {
-                // The index is read before Remove, because Remove shifts later items down.
+                // The index is read before RemoveAt, because RemoveAt shifts later items down.
                 // Inserting at index - 1 then places the item one row higher.
                 int index = TextFileslistBox.SelectedIndex;
                 string s = (string)TextFileslistBox.SelectedItem;
-                TextFileslistBox.Items.Remove(s);
+                TextFileslistBox.Items.RemoveAt(index);
                 TextFileslistBox.Items.Insert(index - 1, s);
                 TextFileslistBox.SelectedIndex = index - 1;
             }
@@ -1070,7 +1070,7 @@ namespace ExtremeCatalog
             {
                 int index = TextFileslistBox.SelectedIndex;
                 string s = (string)TextFileslistBox.SelectedItem;
-                TextFileslistBox.Items.Remove(s);
+                TextFileslistBox.Items.RemoveAt(index);
                 TextFileslistBox.Items.Insert(index + 1, s);
                 TextFileslistBox.SelectedIndex = index + 1;
             }
@@ -1088,7 +1088,7 @@ namespace ExtremeCatalog
                     inputBox.showInputBox(null, s);
                     if (inputBox.InputDialogResult == DialogResult.OK)
                     {
-                        TextFileslistBox.Items.Remove(s);
+                        TextFileslistBox.Items.RemoveAt(index);
                         TextFileslistBox.Items.Insert(index, inputBox.returnData.ToUpper());
                     }
                 }
@@ -1106,13 +1106,13 @@ namespace ExtremeCatalog
                 ImageFileslistBox.Items.Add(ImageFilestextBox.Text.ToUpper());
                 ImageFilestextBox.Text = null;
             }
-            if (sender.Equals(ImageFilesDeletebutton))
-                ImageFileslistBox.Items.Remove(ImageFileslistBox.SelectedItem);
+            if (sender.Equals(ImageFilesDeletebutton) && ImageFileslistBox.SelectedIndex >= 0)
+                ImageFileslistBox.Items.RemoveAt(ImageFileslistBox.SelectedIndex);
             if (sender.Equals(ImageFilesUpbutton) && ImageFileslistBox.SelectedIndex > 0)
             {
                 int index = ImageFileslistBox.SelectedIndex;
                 string s = (string)ImageFileslistBox.SelectedItem;
-                ImageFileslistBox.Items.Remove(s);
+                ImageFileslistBox.Items.RemoveAt(index);
                 ImageFileslistBox.Items.Insert(index - 1, s);
                 ImageFileslistBox.SelectedIndex = index - 1;
             }
@@ -1122,7 +1122,7 @@ namespace ExtremeCatalog
             {
                 int index = ImageFileslistBox.SelectedIndex;
                 string s = (string)ImageFileslistBox.SelectedItem;
-                ImageFileslistBox.Items.Remove(s);
+                ImageFileslistBox.Items.RemoveAt(index);
                 ImageFileslistBox.Items.Insert(index + 1, s);
                 ImageFileslistBox.SelectedIndex = index + 1;
             }
@@ -1139,7 +1139,7 @@ namespace ExtremeCatalog
                     inputBox.showInputBox(null, s);
                     if (inputBox.InputDialogResult == DialogResult.OK)
                     {
-                        ImageFileslistBox.Items.Remove(s);
+                        ImageFileslistBox.Items.RemoveAt(index);
                         ImageFileslistBox.Items.Insert(index, inputBox.returnData.ToUpper());
                     }
 
@@ -1194,7 +1194,7 @@ namespace ExtremeCatalog
             }
             else if (sender.Equals(IncludeListEditbutton))
             {
-                // The index is captured before Remove, so the edited entry is reinserted in its
+                // The index is captured before RemoveAt, so the edited entry is reinserted in its
                 // original row. Nothing changes unless the dialog returns OK.
                 int index = IncludeListlistBox.SelectedIndex;
                 string s = (string)IncludeListlistBox.SelectedItem;
@@ -1204,13 +1204,13 @@ namespace ExtremeCatalog
                     inputBox.showInputBox(null, s);
                     if (inputBox.InputDialogResult == DialogResult.OK)
                     {
-                        IncludeListlistBox.Items.Remove(s);
+                        IncludeListlistBox.Items.RemoveAt(index);
                         IncludeListlistBox.Items.Insert(index, inputBox.returnData);
                     }
                 }
             }
-            else if (sender.Equals(IncludeListRemovebutton))
-                IncludeListlistBox.Items.Remove(IncludeListlistBox.SelectedItem);
+            else if (sender.Equals(IncludeListRemovebutton) && IncludeListlistBox.SelectedIndex >= 0)
+                IncludeListlistBox.Items.RemoveAt(IncludeListlistBox.SelectedIndex);
         }
 
 

@@ -98,10 +98,52 @@ namespace ExtremeCatalog.Tests
             Seen.Clear();
             Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "folderToolStripMenuItem"));
             Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "fileToolStripMenuItem1"));
+            // Add Volume checks on its merge thread; the message is shown on the UI thread
+            System.Threading.Thread messageThread = null;
+            Answer(f =>
+            {
+                messageThread = System.Threading.Thread.CurrentThread;
+                Click(f, "OK");
+            });
+            Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "volumeToolStripMenuItem"));
+            Pump(() => !Get<System.Threading.Thread>(form, "mergeThread").IsAlive);
 
             Assert.Equal(5, Root(form).ChildNodes.Count);
-            Assert.Equal(2, Seen.Count);
+            Assert.Equal(3, Seen.Count);
             Assert.All(Seen, s => Assert.Contains("Please Register to add more than 5 Items", s));
+            Assert.Same(System.Threading.Thread.CurrentThread, messageThread);
+        }
+
+        [Fact]
+        public void AVolumeNotReadyAtOkIsRefusedAndCancelAddsNothing()
+        {
+            MainForm form = StartMainForm();
+            // a drive that is listed but not ready: a mount at point/inner, hidden by another mount over point
+            string point = Volume("inner/a.txt"), inner = point + "/inner";
+            Run("mount", "--bind " + Folder + " " + inner);
+            Run("mount", "--bind " + Path.Combine(Folder, "src0", "inner") + " " + point);
+            try
+            {
+                Answer(f =>
+                {
+                    ComboBox box = All<ComboBox>(f).First();
+                    box.SelectedIndex = box.Items.Cast<object>().ToList().FindIndex(i => i.ToString().EndsWith("(" + inner + ")"));
+                    Click(f, "O K");
+                    Click(f, "Cancel");
+                });
+                Press("OK");
+                Handler(form, "volumeToolStripMenuItem_Click", Get<object>(form, "volumeToolStripMenuItem"));
+                Pump(() => !Get<Timer>(form, "Progresstimer").Enabled);
+            }
+            finally
+            {
+                Run("umount", point);
+                Run("umount", inner);
+            }
+            Assert.Contains(Seen, s => s.Contains("The Drive you selected is not ready"));
+            Assert.Equal(0, Root(form).ChildNodes.Count);
+            // no task ran: the bar stays empty, with no "All tasks finished"
+            Assert.Equal(0, Get<ToolStripProgressBar>(form, "toolStripProgressBarXCP").Value);
         }
 
         [Fact]
@@ -133,14 +175,16 @@ namespace ExtremeCatalog.Tests
         public void TreeRenameAndDeleteChangeTheCatalog()
         {
             MainForm form = StartMainForm();
-            AddFolder(form, MakeFolder("docs", "inner/b.txt"));
-            Select(form, "XCP Catalog\\docs\\inner");
+            AddFolder(form, MakeFolder("docs", "doc/b.txt"));
+            Select(form, "XCP Catalog\\docs\\doc");
             TreeNode node = Tree(form).SelectedNode;
 
-            NodeLabelEditEventArgs edit = new NodeLabelEditEventArgs(node, "renamed");
+            // a name with a letter outside ASCII; only the last part of the path is renamed
+            NodeLabelEditEventArgs edit = new NodeLabelEditEventArgs(node, "Café");
             Call(form, "treeViewXCP_AfterLabelEdit", Tree(form), edit);
             Assert.False(edit.CancelEdit);
-            XmlNode folder = Root(form).SelectSingleNode("FOLDER/FOLDER[@NAME='renamed']");
+            Assert.Equal("XCP Catalog\\docs\\Café", Get<string>(form, "CurrentPath"));
+            XmlNode folder = Root(form).SelectSingleNode("FOLDER/FOLDER[@NAME='Café']");
             Assert.NotNull(folder);
             Assert.False((bool)Call(form, "editRecurrentNode", Root(form), "docs\\missing", "x"));
 
@@ -163,10 +207,10 @@ namespace ExtremeCatalog.Tests
             Call(form, "listViewXCP_AfterLabelEdit", list, bad);
             Assert.True(bad.CancelEdit);
             Assert.Contains(Seen, s => s.Contains("A file name cannot contain"));
-            Call(form, "listViewXCP_AfterLabelEdit", list, new LabelEditEventArgs(index, "c.txt"));
-            Assert.NotNull(Root(form).SelectSingleNode("FOLDER/FILE[@NAME='c.txt']"));
+            Call(form, "listViewXCP_AfterLabelEdit", list, new LabelEditEventArgs(index, "ç.txt"));
+            Assert.NotNull(Root(form).SelectSingleNode("FOLDER/FILE[@NAME='ç.txt']"));
 
-            Pump(() => list.Items.ContainsKey("c.txt"));
+            Pump(() => list.Items.ContainsKey("ç.txt"));
             SelectListItem(form, "b.txt");
             Handler(form, "removeToolStripMenuItem_Click", null);
             Assert.Null(Root(form).SelectSingleNode("FOLDER/FILE[@NAME='b.txt']"));

@@ -72,13 +72,23 @@ namespace ExtremeCatalog.Tests
             Click(prefs, "SecurityOKbutton_Click", "SecurityApplybutton");
             Assert.Contains(Seen, s => s.Contains("Your New password is successfully set."));
             Assert.Equal("True", Setting("EnableSecurity", "EnableDisable"));
+
+            // OK changes it again: the old password now is the one just set
+            Seen.Clear();
+            Get<MaskedTextBox>(prefs, "SecurityOldmaskedTextBox").Text = "secret";
+            Get<MaskedTextBox>(prefs, "SecurityNewmaskedTextBox").Text = "secret2";
+            Get<MaskedTextBox>(prefs, "SecurityConfirmmaskedTextBox").Text = "secret2";
+            Press("OK");
+            Click(prefs, "SecurityOKbutton_Click", "SecurityOKbutton");
+            Assert.Contains(Seen, s => s.Contains("Your New password is successfully set."));
+            Assert.Equal(prefs.encryptPass("secret2"), Setting("Password", "value"));
             form.Close();
             form.Dispose();
 
             Seen.Clear();
             Answer(f =>
             {
-                Get<TextBox>(f, "PasstextBox").Text = "secret";
+                Get<TextBox>(f, "PasstextBox").Text = "secret2";
                 Handler(f, "button1_Click", null);
             });
             StartMainForm();
@@ -98,6 +108,23 @@ namespace ExtremeCatalog.Tests
             Assert.Contains(Seen, s => s.Contains("Your Old password is not correct."));
             Assert.Equal("False", Setting("EnableSecurity", "EnableDisable"));
             Assert.Equal(prefs.encryptPass("password"), Setting("Password", "value"));
+        }
+
+        [Fact]
+        public void ShowAndHideWithNoColumnSelectedDoNothing()
+        {
+            Preferences prefs = Prefs(StartMainForm());
+            CheckedListBox columns = Get<CheckedListBox>(prefs, "AppearanceViewlistcheckedListBox");
+            foreach (string button in new[] { "AppearanceViewlistHidebutton", "AppearanceViewlistShowbutton" })
+            {
+                // selecting a shown column enables Hide, a hidden one Show; Cancel refills the list with none selected
+                columns.SelectedIndex = button.EndsWith("Hidebutton") ? 0 : columns.Items.Count - 1;
+                Click(prefs, "AppearanceOKbutton_Click", "AppearanceCancelbutton");
+                Assert.Equal(-1, columns.SelectedIndex);
+                Assert.True(Get<Button>(prefs, button).Enabled);
+                Click(prefs, "AppearanceViewlistUpbutton_Click", button);
+            }
+            Assert.Equal(new[] { "NAME", "SIZE", "TYPE", "DATEMODIFIED" }, columns.CheckedItems.Cast<string>().ToArray());
         }
 
         [Fact]
