@@ -1042,29 +1042,11 @@ namespace ExtremeCatalog
         {
 
             //add volume functionalities
-            if (!Registered)
-            {
-                try
-                {
-                    // the catalog's items, not the tree's nodes: this thread does not read the controls
-                    if (RootXMLNodes.ChildNodes.Count >= 5)
-                    {
-                        // shown on the UI thread, as the Add Volume dialog below
-                        Invoke((MethodInvoker)delegate
-                        {
-                            MessageBox.Show("Please Register to add more than 5 Items in the catalog " +
-                                "\nPlease go to :  Options -> Preferences -> Registration  section to register this product." +
-                                "\nYour registration information will be kept confidential for security purpose.", "Xcp Registration Message", MessageBoxButtons.OK,
-                         MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
-                        });
-                        return;
-                    }
-                }
-                catch (Exception)
-                {
-                    // ignoring the exception as the nodes may not be added yet
-                }
-            }
+            // the limit of five items that Add Folder and Add File check, with its message on the UI thread
+            bool limitReached = false;
+            Invoke((MethodInvoker)delegate { limitReached = itemLimitReached(); });
+            if (limitReached)
+                return;
 
             // Mono's X11 driver is not safe when two threads draw, so AddDrive and its messages run
             // on the UI thread.
@@ -1170,7 +1152,7 @@ namespace ExtremeCatalog
             return availableName;
         }
 
-        // the unregistered limit of five items that addVolume checks, for Add Folder and Add File
+        // the unregistered limit of five catalog items, for Add Volume, Add Folder and Add File
         private bool itemLimitReached()
         {
             if (!Registered && RootXMLNodes.ChildNodes.Count >= 5)

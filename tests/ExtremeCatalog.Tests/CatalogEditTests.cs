@@ -126,8 +126,7 @@ namespace ExtremeCatalog.Tests
             {
                 Answer(f =>
                 {
-                    ComboBox box = All<ComboBox>(f).First();
-                    box.SelectedIndex = box.Items.Cast<object>().ToList().FindIndex(i => i.ToString().EndsWith("(" + inner + ")"));
+                    SelectVolume(f, inner);
                     Click(f, "O K");
                     Click(f, "Cancel");
                 });

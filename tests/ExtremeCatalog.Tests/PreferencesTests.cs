@@ -59,15 +59,21 @@ namespace ExtremeCatalog.Tests
             Assert.Equal(new[] { "NAME", "TYPE", "DATEMODIFIED" }, new Preferences().viewList);
         }
 
+        /// <summary>Types the old, the new and the confirmed password in the Security page.</summary>
+        private static void TypePasswords(Preferences prefs, string old, string password, string confirm)
+        {
+            Get<MaskedTextBox>(prefs, "SecurityOldmaskedTextBox").Text = old;
+            Get<MaskedTextBox>(prefs, "SecurityNewmaskedTextBox").Text = password;
+            Get<MaskedTextBox>(prefs, "SecurityConfirmmaskedTextBox").Text = confirm;
+        }
+
         [Fact]
         public void PasswordSetIsAskedAtTheNextStart()
         {
             MainForm form = StartMainForm();
             Preferences prefs = Prefs(form);
             prefs.setEnableSecurity(true);
-            Get<MaskedTextBox>(prefs, "SecurityOldmaskedTextBox").Text = "password";
-            Get<MaskedTextBox>(prefs, "SecurityNewmaskedTextBox").Text = "secret";
-            Get<MaskedTextBox>(prefs, "SecurityConfirmmaskedTextBox").Text = "secret";
+            TypePasswords(prefs, "password", "secret", "secret");
             Press("OK");
             Click(prefs, "SecurityOKbutton_Click", "SecurityApplybutton");
             Assert.Contains(Seen, s => s.Contains("Your New password is successfully set."));
@@ -75,9 +81,7 @@ namespace ExtremeCatalog.Tests
 
             // OK changes it again: the old password now is the one just set
             Seen.Clear();
-            Get<MaskedTextBox>(prefs, "SecurityOldmaskedTextBox").Text = "secret";
-            Get<MaskedTextBox>(prefs, "SecurityNewmaskedTextBox").Text = "secret2";
-            Get<MaskedTextBox>(prefs, "SecurityConfirmmaskedTextBox").Text = "secret2";
+            TypePasswords(prefs, "secret", "secret2", "secret2");
             Press("OK");
             Click(prefs, "SecurityOKbutton_Click", "SecurityOKbutton");
             Assert.Contains(Seen, s => s.Contains("Your New password is successfully set."));
@@ -100,9 +104,7 @@ namespace ExtremeCatalog.Tests
         {
             Preferences prefs = Prefs(StartMainForm());
             prefs.setEnableSecurity(true);
-            Get<MaskedTextBox>(prefs, "SecurityOldmaskedTextBox").Text = "not the password";
-            Get<MaskedTextBox>(prefs, "SecurityNewmaskedTextBox").Text = "secret";
-            Get<MaskedTextBox>(prefs, "SecurityConfirmmaskedTextBox").Text = "secret";
+            TypePasswords(prefs, "not the password", "secret", "secret");
             Press("OK");
             Click(prefs, "SecurityOKbutton_Click", "SecurityApplybutton");
             Assert.Contains(Seen, s => s.Contains("Your Old password is not correct."));
