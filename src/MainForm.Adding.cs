@@ -707,10 +707,10 @@ namespace ExtremeCatalog
         }
 
         /// <summary>
-        /// Appends the file's first five lines to p for names matching a "*" text-file pattern, and
+        /// Appends the file's first five lines to comments for names matching a "*" text-file pattern, and
         /// its full text for an exact name. The matching rules are the same as in getFileThumbnail.
         /// </summary>
-        private string getFileComments(string p, string filePath)
+        private string getFileComments(string comments, string filePath)
         {
             //extracting the name of the file            
             string fileName = null;
@@ -742,12 +742,12 @@ namespace ExtremeCatalog
                                 counter++;
                             }
                             // The first five lines read above are appended, and a read failure
-                            // returns p unchanged.
-                            return p + "\n" + strB.ToString();
+                            // returns comments unchanged.
+                            return comments + "\n" + strB.ToString();
                         }
                         catch (Exception)
                         {
-                            return p;
+                            return comments;
                         }
                         finally
                         {
@@ -762,13 +762,13 @@ namespace ExtremeCatalog
                     {
                         // Exact-name matches are read without a try block, so read errors
                         // propagate to the caller.
-                        return p + "\n" + File.ReadAllText(filePath);
+                        return comments + "\n" + File.ReadAllText(filePath);
                     }
                 }
 
             }
 
-            return p; // returning without any changes in the file properities
+            return comments; // returning without any changes in the file properities
         }
 
         private string getFileExtension(string p)

@@ -129,16 +129,16 @@ namespace ExtremeCatalog
                     // Checking for filename, Validations are only for file names
                     // UTF-8, so a letter outside ASCII is not read as '?': each character is encoded
                     // on its own, and only its first byte is compared against the list below.
-                    UTF8Encoding asc = new UTF8Encoding();
+                    UTF8Encoding utf8 = new UTF8Encoding();
                     char[] chars = e.Label.ToCharArray();
                     byte[] invalidAscii = new Byte[] { 92, 47, 58, 42, 63, 34, 60, 62, 124 };
                     for (int i = 0; i < chars.Length; i++)
                     {
-                        byte[] ascii = asc.GetBytes(chars[i].ToString());
+                        byte[] bytes = utf8.GetBytes(chars[i].ToString());
 
                         for (int j = 0; j < invalidAscii.Length; j++)
                         {
-                            if (ascii[0] == invalidAscii[j])
+                            if (bytes[0] == invalidAscii[j])
                             {
                                 // Cancelling restores the old label, so a rejected name never
                                 // reaches the XML.

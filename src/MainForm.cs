@@ -1408,7 +1408,7 @@ namespace ExtremeCatalog
         /// ExtractIcon takes the platform's convention (stdcall for the Win32 shell exports).
         /// </summary>
         [DllImport("shell32.dll", EntryPoint = "ExtractIcon")]
-        static extern IntPtr ExtractIcon(IntPtr hIcon, string lpszExeFileName, int nIconIndex);
+        static extern IntPtr ExtractIcon(IntPtr hInst, string lpszExeFileName, int nIconIndex);
 
         /// <summary>
         /// Frees an icon handle that ExtractIcon made; Icon.FromHandle does not own it.

@@ -14,21 +14,21 @@ namespace ExtremeCatalog
         private XmlNode catalogNode;
         private ArrayList propertyKeys = new ArrayList();
 
-        public Search(MainForm catalog, XmlNode catalogNode, bool advanced)
+        public Search(MainForm mainForm, XmlNode catalogNode, bool advanced)
         {
             InitializeComponent();
             this.catalogNode = catalogNode;
             // The properties are the column keys that returnColHeader knows, as a volume of the catalog holds them
             propertyKeys.Add("NAME");
-            PropertycomboBox.Items.Add(catalog.returnColHeader("NAME"));
+            PropertycomboBox.Items.Add(mainForm.returnColHeader("NAME"));
             if (catalogNode.FirstChild != null)
             {
                 foreach (XmlAttribute attribute in catalogNode.FirstChild.Attributes)
                 {
-                    if (attribute.Name != "NAME" && catalog.returnColHeader(attribute.Name) != " ")
+                    if (attribute.Name != "NAME" && mainForm.returnColHeader(attribute.Name) != " ")
                     {
                         propertyKeys.Add(attribute.Name);
-                        PropertycomboBox.Items.Add(catalog.returnColHeader(attribute.Name));
+                        PropertycomboBox.Items.Add(mainForm.returnColHeader(attribute.Name));
                     }
                 }
             }
