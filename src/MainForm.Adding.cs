@@ -858,17 +858,17 @@ namespace ExtremeCatalog
             {
                 // Dividing in single precision limits accuracy for large sizes before the rounding
                 // to 2 decimals.
-                double tmpSize = Math.Round((Single)((Single)size / (Single)byteConversion), 2);
+                double tmpSize = Math.Round((Single)size / byteConversion, 2);
                 return tmpSize.ToString() + " KB";
             }
             else if (size < byteConversion * byteConversion * byteConversion)
             {
-                double tmpSize = Math.Round((Single)((Single)size / (Single)(byteConversion * byteConversion)), 2);
+                double tmpSize = Math.Round((Single)size / (byteConversion * byteConversion), 2);
                 return tmpSize.ToString() + " MB";
             }
             else if (size < byteConversion * byteConversion * byteConversion * byteConversion)
             {
-                return Math.Round((Single)((Single)size / (Single)(byteConversion * byteConversion * byteConversion)), 2).ToString() + " GB";
+                return Math.Round((Single)size / (byteConversion * byteConversion * byteConversion), 2).ToString() + " GB";
             }
             else
                 return size.ToString();

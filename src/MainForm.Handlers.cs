@@ -1028,12 +1028,12 @@ namespace ExtremeCatalog
             if (toolStripProgressBarXCP.Style != ProgressBarStyle.Marquee && progressTotalSize > 0)
             {
                 
-                double a = ((double)progressCurrentSize / (double)progressTotalSize) * 100.0;
+                double percent = (double)progressCurrentSize / progressTotalSize * 100.0;
                 // The bar only moves forward and stays below 100 while work runs. 100 is set only
                 // on a successful finish.
-                if (toolStripProgressBarXCP.Value < (int)a && ((int)a) < 100)
+                if (toolStripProgressBarXCP.Value < (int)percent && ((int)percent) < 100)
                 {
-                    toolStripProgressBarXCP.Value = (int)a;
+                    toolStripProgressBarXCP.Value = (int)percent;
                 }
             }
             statusStripXCP.Refresh();
@@ -1114,9 +1114,9 @@ namespace ExtremeCatalog
                 if (toolStripProgressBarXCP.Style != ProgressBarStyle.Marquee)
                 {
                     // no total yet (an update that has not set it) reads as 0 %
-                    double a = progressTotalSize > 0 ? ((double)progressCurrentSize / (double)progressTotalSize) * 100.0 : 0;
+                    double percent = progressTotalSize > 0 ? (double)progressCurrentSize / progressTotalSize * 100.0 : 0;
                     notifyIconXCP.Icon = ExtremeCatalog.Properties.Resources.logoSmallRed;
-                    notifyIconXCP.ShowBalloonTip(5000, "Extreme Catalog Pro", "Progress: " + ((int)a).ToString() + " %", ToolTipIcon.Info);
+                    notifyIconXCP.ShowBalloonTip(5000, "Extreme Catalog Pro", "Progress: " + ((int)percent).ToString() + " %", ToolTipIcon.Info);
                 }
                 else
                 {
