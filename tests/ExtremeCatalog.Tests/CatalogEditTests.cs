@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ExtremeCatalog.Tests
 {
-    // issue 6: adding folders and files, rename, remove, properties and update
+    // Adding folders and files, rename, remove, properties and update
     public class CatalogEditTests : UiTest
     {
         private static XmlNode Root(MainForm form)

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ExtremeCatalog.Tests
 {
-    // issue 9: Copy to Physical Volume / Copy to Hard Drive, Show / Show in Explorer
+    // Copy to Physical Volume / Copy to Hard Drive, Show / Show in Explorer
     public class CopyShowTests : UiTest
     {
         private MainForm form;

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ExtremeCatalog.Tests
 {
-    // issue 5: the Preferences dialog and its settings file
+    // The Preferences dialog and its settings file
     public class PreferencesTests : UiTest
     {
         private static Preferences Prefs(MainForm form)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ExtremeCatalog.Tests
 {
-    // issue 8: Quick Search, Advanced Search and Locate
+    // Quick Search, Advanced Search and Locate
     public class SearchTests : UiTest
     {
         private string first, second;

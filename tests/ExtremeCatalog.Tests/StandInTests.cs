@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ExtremeCatalog.Tests
 {
-    // issue 3: the program on the stand-ins for the shell (deep scan, ExtractIcon) and WMI (drive serials)
+    // The program on the stand-ins for the shell (deep scan, ExtractIcon) and WMI (drive serials)
     public class StandInTests : UiTest
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ExtremeCatalog.Tests
 {
-    // issue 10: Tip of the Day and About
+    // Tip of the Day and About
     public class TipAboutTests : UiTest
     {
         [Fact]
